@@ -6,7 +6,7 @@ namespace App.Capabilities
     /// values that differ in several fields are ordered by the earliest field in that order.
     /// Changing the field order changes how collections of these records sort.
     /// </summary>
-    internal static class CapabilityComparers
+    internal static partial class CapabilityComparers
     {
 
         /// <summary>

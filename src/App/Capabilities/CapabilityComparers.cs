@@ -11,7 +11,7 @@ namespace App.Capabilities
     /// record's compare, equality and hash stay in step. The trailing Unit argument takes no part
     /// in any result.
     /// </summary>
-    internal static class CapabilityComparers
+    internal static partial class CapabilityComparers
     {
         /// <summary>
         /// Orders two symbols field by field: qw, then qx, qy, qz and finally ra. The first field

@@ -1,6 +1,6 @@
 namespace App.Capabilities
 {
-    internal static class CapabilityComparers
+    internal static partial class CapabilityComparers
     {
         /// <summary>
         /// Orders two records lexicographically by ams, amt, amu, amv, amw, in that order. The
