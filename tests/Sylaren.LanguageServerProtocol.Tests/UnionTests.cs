@@ -13,14 +13,6 @@ namespace Sylaren.LanguageServerProtocol.Tests
 {
     public class UnionTests
     {
-        internal static void AssertSame(object a, object b)
-        {
-            Assert.True(a.Equals(b));
-            Assert.True(((IStructuralEquatable)a).Equals(b, LanguagePrimitives.GenericEqualityComparer));
-            Assert.Equal(a.GetHashCode(), b.GetHashCode());
-            Assert.Equal(0, ((IComparable)a).CompareTo(b));
-        }
-
         [Fact]
         public void OneOfThreeReportsItsCaseOrdersEquatesHashesAndPrints()
         {
@@ -38,7 +30,7 @@ namespace Sylaren.LanguageServerProtocol.Tests
             values.Sort();
             Assert.Equal(new[] { "7", "9", "a", "b", "1.5" }, values.ConvertAll(v => v.ToString()));
 
-            AssertSame(Three.NewC2("b"), second);
+            Values.AssertSame(Three.NewC2("b"), second);
             Assert.False(Three.NewC2("c").Equals(second));
         }
 
@@ -61,8 +53,8 @@ namespace Sylaren.LanguageServerProtocol.Tests
             values.Sort();
             Assert.Equal(new[] { "7", "a", "b", "-2", "1.5", "False", "True" }, values.ConvertAll(v => v.ToString()));
 
-            AssertSame(Four.NewC4(true), c4);
-            AssertSame(Four.NewC3(1.5), c3);
+            Values.AssertSame(Four.NewC4(true), c4);
+            Values.AssertSame(Four.NewC3(1.5), c3);
             Assert.False(Four.NewC1(8).Equals(c1));
         }
 
@@ -81,8 +73,8 @@ namespace Sylaren.LanguageServerProtocol.Tests
             values.Sort();
             Assert.Equal(new[] { "7", "9", "a", "b" }, values.ConvertAll(v => v.ToString()));
 
-            AssertSame(Two.NewC2("b"), c2);
-            AssertSame(Two.NewC1(7), c1);
+            Values.AssertSame(Two.NewC2("b"), c2);
+            Values.AssertSame(Two.NewC1(7), c1);
             Assert.False(Two.NewC2("B").Equals(c2));
         }
 
@@ -142,7 +134,7 @@ namespace Sylaren.LanguageServerProtocol.Tests
         [Fact]
         public void AGivenComparerOrdersTheItems()
         {
-            IComparer reversed = Comparer<object>.Create((a, b) => -Comparer<object>.Default.Compare(a, b));
+            IComparer reversed = Values.Reversed;
             Assert.True(((IStructuralComparable)Three.NewC1(1)).CompareTo(Three.NewC1(2), reversed) > 0);
             Assert.True(((IStructuralComparable)Four.NewC2("a")).CompareTo(Four.NewC2("b"), reversed) > 0);
             Assert.True(((IStructuralComparable)Two.NewC1(1)).CompareTo(Two.NewC1(2), reversed) > 0);

@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class CodeAction
+    public sealed class CodeAction : IStructuralEquatable
     {
         internal readonly string rn;
         internal readonly FSharpOption<string> ro;
@@ -25,6 +27,31 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.rs = rs;
             this.rt = rt;
             this.ru = ru;
+        }
+
+        public int GetHashCode(IEqualityComparer comp)
+        {
+            return CapabilityComparers.GetCodeActionHashCode(comp, this, null);
+        }
+
+        public override int GetHashCode()
+        {
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+        }
+
+        public bool Equals(object obj, IEqualityComparer comp)
+        {
+            CodeAction other = obj as CodeAction;
+            if (other == null)
+            {
+                return false;
+            }
+            return CapabilityComparers.CodeActionEquals(this, other, comp, null);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj, LanguagePrimitives.GenericEqualityERComparer);
         }
     }
 }

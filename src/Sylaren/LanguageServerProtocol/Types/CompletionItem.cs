@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class CompletionItem
+    public sealed class CompletionItem : IEquatable<CompletionItem>
     {
         internal readonly string nl;
         internal readonly FSharpOption<CompletionItemLabelDetails> nm;
@@ -47,6 +49,46 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.ob = ob;
             this.oc = oc;
             this.od = od;
+        }
+
+        public bool Equals(CompletionItem obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+            return CapabilityComparers.EqualsCompletionItem(this, obj, null);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as CompletionItem);
+        }
+
+        public override int GetHashCode()
+        {
+            IEqualityComparer comp = LanguagePrimitives.GenericEqualityComparer;
+            int num = 0;
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, od) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, oc) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, ob) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, oa) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nz) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, ny) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nx) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nw) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nv) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nu) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nt) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, ns) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nr) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nq) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, np) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, no) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nn) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nm) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + ((nl == null ? 0 : nl.GetHashCode()) + ((num << 6) + (num >> 2)));
+            return num;
         }
     }
 }

@@ -1,9 +1,11 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class DocumentOnTypeFormattingParams
+    public sealed class DocumentOnTypeFormattingParams : IComparable<DocumentOnTypeFormattingParams>, IComparable
     {
         internal readonly TextDocumentIdentifier tq;
         internal readonly Position tr;
@@ -16,6 +18,16 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.tr = tr;
             this.ts = ts;
             this.tt = tt;
+        }
+
+        public int CompareTo(DocumentOnTypeFormattingParams obj)
+        {
+            return CapabilityComparers.CompareDocumentOnTypeFormattingParams(this, obj, null);
+        }
+
+        public int CompareTo(object obj)
+        {
+            return CompareTo((DocumentOnTypeFormattingParams)obj);
         }
     }
 }

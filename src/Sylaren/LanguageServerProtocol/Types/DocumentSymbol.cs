@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class DocumentSymbol
+    public sealed class DocumentSymbol : IComparable<DocumentSymbol>, IComparable, IStructuralComparable, IStructuralEquatable
     {
         internal readonly string qt;
         internal readonly FSharpOption<string> qu;
@@ -25,6 +27,85 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.qy = qy;
             this.qz = qz;
             this.ra = ra;
+        }
+
+        public int CompareTo(DocumentSymbol obj)
+        {
+            if (obj == null)
+            {
+                return 1;
+            }
+            int num = string.CompareOrdinal(qt, obj.qt);
+            if (num != 0)
+            {
+                return num;
+            }
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, qu, obj.qu);
+            if (num != 0)
+            {
+                return num;
+            }
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, qv, obj.qv);
+            if (num != 0)
+            {
+                return num;
+            }
+            return CapabilityComparers.CompareDocumentSymbols(this, obj, null);
+        }
+
+        public int CompareTo(object obj)
+        {
+            return CompareTo((DocumentSymbol)obj);
+        }
+
+        public int CompareTo(object obj, IComparer comp)
+        {
+            DocumentSymbol other = (DocumentSymbol)obj;
+            if (other == null)
+            {
+                return 1;
+            }
+            int num = string.CompareOrdinal(qt, other.qt);
+            if (num != 0)
+            {
+                return num;
+            }
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, qu, other.qu);
+            if (num != 0)
+            {
+                return num;
+            }
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, qv, other.qv);
+            if (num != 0)
+            {
+                return num;
+            }
+            return CapabilityComparers.CompareDocumentSymbolsWithComparer(comp, this, other, null);
+        }
+
+        public int GetHashCode(IEqualityComparer comp)
+        {
+            return CapabilityComparers.GetDocumentSymbolHashCode(comp, this, null);
+        }
+
+        public override int GetHashCode()
+        {
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+        }
+
+        public bool Equals(object obj, IEqualityComparer comp)
+        {
+            DocumentSymbol other = obj as DocumentSymbol;
+            if (other == null)
+            {
+                return false;
+            }
+            return CapabilityComparers.DocumentSymbolEquals(this, other, comp, null);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj, LanguagePrimitives.GenericEqualityERComparer);
         }
     }
 }

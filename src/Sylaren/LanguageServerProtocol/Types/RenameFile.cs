@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class RenameFile
+    public sealed class RenameFile : IComparable<RenameFile>, IComparable, IStructuralComparable
     {
         internal readonly string xb;
         internal readonly FSharpOption<string> xc;
@@ -19,6 +21,30 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.xd = xd;
             this.xe = xe;
             this.xf = xf;
+        }
+
+        public int CompareTo(RenameFile obj)
+        {
+            if (obj == null)
+            {
+                return 1;
+            }
+            return CapabilityComparers.CompareRenameFiles(this, obj, null);
+        }
+
+        public int CompareTo(object obj)
+        {
+            return CompareTo((RenameFile)obj);
+        }
+
+        public int CompareTo(object obj, IComparer comp)
+        {
+            RenameFile other = (RenameFile)obj;
+            if (other == null)
+            {
+                return 1;
+            }
+            return CapabilityComparers.CompareRenameFilesWithComparer(comp, this, other, null);
         }
     }
 }

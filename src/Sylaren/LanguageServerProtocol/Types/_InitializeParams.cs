@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class _InitializeParams
+    public sealed class _InitializeParams : IEquatable<_InitializeParams>, IStructuralEquatable
     {
         internal readonly FSharpOption<U2<int, string>> aaf;
         internal readonly FSharpOption<int> aag;
@@ -27,6 +29,40 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.aal = aal;
             this.aam = aam;
             this.aan = aan;
+        }
+
+        public int GetHashCode(IEqualityComparer comp)
+        {
+            return CapabilityComparers.GetInitializeParamsHashCode(comp, this, null);
+        }
+
+        public override int GetHashCode()
+        {
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
+        }
+
+        public bool Equals(object obj, IEqualityComparer comp)
+        {
+            _InitializeParams other = obj as _InitializeParams;
+            if (other == null)
+            {
+                return false;
+            }
+            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, aaf, other.aaf))
+            {
+                return false;
+            }
+            return CapabilityComparers.InitializeParamsEquals(this, other, comp, null);
+        }
+
+        public bool Equals(_InitializeParams obj)
+        {
+            return CapabilityComparers.EqualsInternalInitializeParams(this, obj, null);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return Equals(obj as _InitializeParams);
         }
     }
 }
