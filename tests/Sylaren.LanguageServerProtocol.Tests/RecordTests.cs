@@ -11,20 +11,20 @@ namespace Sylaren.LanguageServerProtocol.Tests
 {
     public class RecordTests
     {
-        private static DocumentSymbol Symbol(string name = "A", FSharpOption<string> detail = null, SymbolKind kind = SymbolKind.Class, FSharpOption<SymbolTag[]> tags = null, FSharpOption<bool> deprecated = null, Range range = null, Range selection = null, FSharpOption<DocumentSymbol[]> children = null)
+        private static DocumentSymbol Symbol(string qt = "A", FSharpOption<string> qu = null, SymbolKind qv = SymbolKind.Class, FSharpOption<SymbolTag[]> qw = null, FSharpOption<bool> qx = null, Range qy = null, Range qz = null, FSharpOption<DocumentSymbol[]> ra = null)
         {
-            return new DocumentSymbol(name, detail, kind, tags, deprecated, range ?? At(0, 0), selection ?? At(0, 0), children);
+            return new DocumentSymbol(qt, qu, qv, qw, qx, qy ?? At(0, 0), qz ?? At(0, 0), ra);
         }
 
-        private static LSPAny Data(string text)
+        private static LSPAny Any(string text)
         {
             return new LSPAny(MapModule.OfSeq(new[] { Tuple.Create("items", new LSPAny(new[] { new LSPAny(1), new LSPAny(text), new LSPAny(true) })) }));
         }
 
-        private static CodeAction Action(string title = "Fix", string message = "unused", string newText = "x", string data = "d")
+        private static CodeAction Action(string rn = "Fix", string message = "unused", string newText = "x", string ru = "d")
         {
             FSharpMap<string, TextEdit[]> changes = MapModule.OfSeq(new[] { Tuple.Create("file:///a.fs", new[] { new TextEdit(At(1, 2), newText) }) });
-            return new CodeAction(title, Some("quickfix"), Some(new[] { new Diagnostic(At(1, 2), message) }), Some(true), Some(new CodeActionDisabled("busy")), Some(new WorkspaceEdit(Some(changes))), Some(new Command("Fix it", "fix")), Some(Data(data)));
+            return new CodeAction(rn, Some("quickfix"), Some(new[] { new Diagnostic(At(1, 2), message) }), Some(true), Some(new CodeActionDisabled("busy")), Some(new WorkspaceEdit(Some(changes))), Some(new Command("Fix it", "fix")), Some(Any(ru)));
         }
 
         private static FormattingOptions Options(uint tabSize, bool insertSpaces)
@@ -34,22 +34,22 @@ namespace Sylaren.LanguageServerProtocol.Tests
 
         private static ClientCapabilities Capabilities(string experimental)
         {
-            return new ClientCapabilities(Some(Data(experimental)));
+            return new ClientCapabilities(Some(Any(experimental)));
         }
 
-        private static InitializeParams Initialize(string folder)
+        private static InitializeParams Initialize(string name)
         {
-            return new InitializeParams(Some(U2<int, string>.NewC1(1)), Some(42), Some(new _InitializeParamsClientInfo("editor")), Some("en"), Some("/ws"), Some("file:///ws"), Capabilities("e"), Some(Data("o")), Some(TraceValues.Messages), Some(new[] { new WorkspaceFolder("file:///ws", folder) }));
+            return new InitializeParams(Some(U2<int, string>.NewC1(1)), Some(42), Some(new _InitializeParamsClientInfo("editor")), Some("en"), Some("/ws"), Some("file:///ws"), Capabilities("e"), Some(Any("o")), Some(TraceValues.Messages), Some(new[] { new WorkspaceFolder("file:///ws", name) }));
         }
 
-        private static _InitializeParams InternalInitialize(FSharpOption<U2<int, string>> id, string experimental)
+        private static _InitializeParams InternalInitialize(FSharpOption<U2<int, string>> aaf, string experimental)
         {
-            return new _InitializeParams(id, Some(42), Some(new _InitializeParamsClientInfo("editor")), Some("en"), Some("/ws"), Some("file:///ws"), Capabilities(experimental), Some(Data("o")), Some(TraceValues.Off));
+            return new _InitializeParams(aaf, Some(42), Some(new _InitializeParamsClientInfo("editor")), Some("en"), Some("/ws"), Some("file:///ws"), Capabilities(experimental), Some(Any("o")), Some(TraceValues.Off));
         }
 
-        private static CompletionItem Item(string label = "print", string documentation = "doc", string data = "d")
+        private static CompletionItem Item(string nl = "print", string value = "doc", string od = "d")
         {
-            return new CompletionItem(label, Some(new CompletionItemLabelDetails(Some("(x)"), FSharpOption<string>.None)), Some(CompletionItemKind.Function), Some(new[] { CompletionItemTag.Deprecated }), Some("detail"), Some(U2<string, MarkupContent>.NewC2(new MarkupContent(MarkupKind.Markdown, documentation))), Some(false), Some(true), Some("a"), Some("p"), Some("print($0)"), Some(InsertTextFormat.Snippet), Some(InsertTextMode.AsIs), Some(U2<TextEdit, InsertReplaceEdit>.NewC2(new InsertReplaceEdit("print", At(0, 0), At(0, 1)))), Some("default"), Some(new[] { new TextEdit(At(2, 0), "open System") }), Some(new[] { "(" }), Some(new Command("Show", "show")), Some(Data(data)));
+            return new CompletionItem(nl, Some(new CompletionItemLabelDetails(Some("(x)"), FSharpOption<string>.None)), Some(CompletionItemKind.Function), Some(new[] { CompletionItemTag.Deprecated }), Some("detail"), Some(U2<string, MarkupContent>.NewC2(new MarkupContent(MarkupKind.Markdown, value))), Some(false), Some(true), Some("a"), Some("p"), Some("print($0)"), Some(InsertTextFormat.Snippet), Some(InsertTextMode.AsIs), Some(U2<TextEdit, InsertReplaceEdit>.NewC2(new InsertReplaceEdit("print", At(0, 0), At(0, 1)))), Some("default"), Some(new[] { new TextEdit(At(2, 0), "open System") }), Some(new[] { "(" }), Some(new Command("Show", "show")), Some(Any(od)));
         }
 
         [Fact]
@@ -57,28 +57,28 @@ namespace Sylaren.LanguageServerProtocol.Tests
         {
             AssertSortsAsGiven(
                 Symbol(),
-                Symbol(children: Some(new[] { Symbol("child") })),
-                Symbol(selection: At(0, 1)),
-                Symbol(range: At(0, 1)),
-                Symbol(deprecated: Some(false)),
-                Symbol(tags: Some(new[] { SymbolTag.Deprecated })),
-                Symbol(kind: SymbolKind.Function),
-                Symbol(detail: Some("d")),
+                Symbol(ra: Some(new[] { Symbol("child") })),
+                Symbol(qz: At(0, 1)),
+                Symbol(qy: At(0, 1)),
+                Symbol(qx: Some(false)),
+                Symbol(qw: Some(new[] { SymbolTag.Deprecated })),
+                Symbol(qv: SymbolKind.Function),
+                Symbol(qu: Some("d")),
                 Symbol("B"));
 
-            DocumentSymbol outline = Symbol("outer", children: Some(new[] { Symbol("inner", range: At(3, 4)) }));
-            AssertSame(Symbol("outer", children: Some(new[] { Symbol("inner", range: At(3, 4)) })), outline);
-            Assert.False(outline.Equals(Symbol("outer", children: Some(new[] { Symbol("inner", range: At(3, 5)) }))));
+            DocumentSymbol outline = Symbol("outer", ra: Some(new[] { Symbol("inner", qy: At(3, 4)) }));
+            AssertSame(Symbol("outer", ra: Some(new[] { Symbol("inner", qy: At(3, 4)) })), outline);
+            Assert.False(outline.Equals(Symbol("outer", ra: Some(new[] { Symbol("inner", qy: At(3, 5)) }))));
         }
 
         [Fact]
         public void CodeActionsWithEqualContentAreEqualAndOneFieldMakesThemDiffer()
         {
             AssertSame(Action(), Action());
-            Assert.False(Action().Equals(Action(title: "Fix all")));
+            Assert.False(Action().Equals(Action(rn: "Fix all")));
             Assert.False(Action().Equals(Action(message: "unused value")));
             Assert.False(Action().Equals(Action(newText: "y")));
-            Assert.False(Action().Equals(Action(data: "e")));
+            Assert.False(Action().Equals(Action(ru: "e")));
         }
 
         [Fact]
@@ -138,29 +138,29 @@ namespace Sylaren.LanguageServerProtocol.Tests
             AssertSame(Initialize("ws"), Initialize("ws"));
             Assert.False(Initialize("ws").Equals(Initialize("other")));
 
-            FSharpOption<U2<int, string>> id = Some(U2<int, string>.NewC2("7"));
-            AssertSame(InternalInitialize(id, "e"), InternalInitialize(id, "e"));
-            Assert.False(InternalInitialize(id, "e").Equals(InternalInitialize(id, "f")));
-            Assert.False(((IStructuralEquatable)InternalInitialize(id, "e")).Equals(InternalInitialize(id, "f"), LanguagePrimitives.GenericEqualityComparer));
+            FSharpOption<U2<int, string>> aaf = Some(U2<int, string>.NewC2("7"));
+            AssertSame(InternalInitialize(aaf, "e"), InternalInitialize(aaf, "e"));
+            Assert.False(InternalInitialize(aaf, "e").Equals(InternalInitialize(aaf, "f")));
+            Assert.False(((IStructuralEquatable)InternalInitialize(aaf, "e")).Equals(InternalInitialize(aaf, "f"), LanguagePrimitives.GenericEqualityComparer));
         }
 
         [Fact]
         public void CompletionItemsWithEqualContentAreEqualAndALateFieldMakesThemDiffer()
         {
             AssertSame(Item(), Item());
-            Assert.False(Item().Equals(Item(label: "Print")));
-            Assert.False(Item().Equals(Item(documentation: "docs")));
-            Assert.False(Item().Equals(Item(data: "e")));
+            Assert.False(Item().Equals(Item(nl: "Print")));
+            Assert.False(Item().Equals(Item(value: "docs")));
+            Assert.False(Item().Equals(Item(od: "e")));
         }
 
         [Fact]
         public void HeadFieldsDecideBeforeTheHelper()
         {
-            DocumentSymbol early = Symbol("A", kind: SymbolKind.TypeParameter, range: At(9, 9));
-            DocumentSymbol late = Symbol("B", kind: SymbolKind.File);
+            DocumentSymbol early = Symbol("A", qv: SymbolKind.TypeParameter, qy: At(9, 9));
+            DocumentSymbol late = Symbol("B", qv: SymbolKind.File);
             Assert.True(early.CompareTo(late) < 0);
             Assert.True(((IStructuralComparable)early).CompareTo(late, LanguagePrimitives.GenericComparer) < 0);
-            Assert.True(Symbol(kind: SymbolKind.File, range: At(9, 9)).CompareTo(Symbol(kind: SymbolKind.Module)) < 0);
+            Assert.True(Symbol(qv: SymbolKind.File, qy: At(9, 9)).CompareTo(Symbol(qv: SymbolKind.Module)) < 0);
 
             _InitializeParams one = InternalInitialize(Some(U2<int, string>.NewC1(1)), "e");
             _InitializeParams two = InternalInitialize(Some(U2<int, string>.NewC1(2)), "e");
@@ -171,7 +171,7 @@ namespace Sylaren.LanguageServerProtocol.Tests
         [Fact]
         public void NoneSortsFirstAndStringsOrdinally()
         {
-            Assert.True(Symbol(detail: Some("x")).CompareTo(Symbol()) > 0);
+            Assert.True(Symbol(qu: Some("x")).CompareTo(Symbol()) > 0);
             Assert.True(Symbol("B").CompareTo(Symbol("a")) < 0);
             FSharpOption<string> noText = FSharpOption<string>.None;
             Assert.True(new WorkDoneProgressBegin("B", "t", FSharpOption<bool>.None, noText, FSharpOption<uint>.None).CompareTo(new WorkDoneProgressBegin("a", "t", FSharpOption<bool>.None, noText, FSharpOption<uint>.None)) < 0);
@@ -216,7 +216,7 @@ namespace Sylaren.LanguageServerProtocol.Tests
         [Fact]
         public void AGivenComparerReachesTheNestedValues()
         {
-            AssertStructuralOrder(Reversed, Symbol(range: At(0, 2)), Symbol(range: At(0, 1)));
+            AssertStructuralOrder(Reversed, Symbol(qy: At(0, 2)), Symbol(qy: At(0, 1)));
             TextDocumentIdentifier a = new TextDocumentIdentifier("a");
             AssertStructuralOrder(Reversed, new DocumentRangeFormattingParams(null, a, At(2, 0), Options(2, false)), new DocumentRangeFormattingParams(null, a, At(1, 0), Options(2, false)));
             AssertStructuralOrder(Reversed, new WorkDoneProgressBegin("begin", "t", null, null, Some(2u)), new WorkDoneProgressBegin("begin", "t", null, null, Some(1u)));

@@ -42,20 +42,24 @@ namespace Sylaren.LanguageServerProtocol.Tests
         }
 
         /// <summary>
-        /// Sorting the values in reverse gives them back in the order given, through both
-        /// IComparable and IStructuralComparable where the type has it.
+        /// Sorting the values in reverse gives them back in the order given, through IComparable
+        /// (else the generic comparer), and each orders before the next under the generic comparer.
         /// </summary>
         internal static void AssertSortsAsGiven<T>(params T[] expected) where T : class
         {
+            List<T> sorted = new List<T>(expected);
+            sorted.Reverse();
             if (typeof(IComparable<T>).IsAssignableFrom(typeof(T)))
             {
-                List<T> sorted = new List<T>(expected);
-                sorted.Reverse();
                 sorted.Sort();
-                for (int i = 0; i < expected.Length; i++)
-                {
-                    Assert.Same(expected[i], sorted[i]);
-                }
+            }
+            else
+            {
+                sorted.Sort((x, y) => LanguagePrimitives.GenericComparer.Compare(x, y));
+            }
+            for (int i = 0; i < expected.Length; i++)
+            {
+                Assert.Same(expected[i], sorted[i]);
             }
             AssertStructuralOrder(LanguagePrimitives.GenericComparer, expected);
         }

@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class CompletionClientCapabilities
+    public sealed class CompletionClientCapabilities : IComparable<CompletionClientCapabilities>, IComparable, IStructuralComparable
     {
         internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItem> als;
         internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItemKind> alt;
@@ -19,6 +21,30 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.alu = alu;
             this.alv = alv;
             this.alw = alw;
+        }
+
+        public int CompareTo(CompletionClientCapabilities obj)
+        {
+            if (obj == null)
+            {
+                return 1;
+            }
+            return CapabilityComparers.CompareCompletionClientCapabilities(this, obj, null);
+        }
+
+        public int CompareTo(object obj)
+        {
+            return CompareTo((CompletionClientCapabilities)obj);
+        }
+
+        public int CompareTo(object obj, IComparer comp)
+        {
+            CompletionClientCapabilities other = (CompletionClientCapabilities)obj;
+            if (other == null)
+            {
+                return 1;
+            }
+            return CapabilityComparers.CompareCompletionClientCapabilitiesWithComparer(comp, this, other, null);
         }
     }
 }

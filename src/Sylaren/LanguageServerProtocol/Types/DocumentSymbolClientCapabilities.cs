@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class DocumentSymbolClientCapabilities
+    public sealed class DocumentSymbolClientCapabilities : IComparable<DocumentSymbolClientCapabilities>, IComparable, IStructuralComparable
     {
         internal readonly FSharpOption<bool> ams;
         internal readonly FSharpOption<DocumentSymbolClientCapabilitiesSymbolKind> amt;
@@ -19,6 +21,30 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.amu = amu;
             this.amv = amv;
             this.amw = amw;
+        }
+
+        public int CompareTo(DocumentSymbolClientCapabilities obj)
+        {
+            if (obj == null)
+            {
+                return 1;
+            }
+            return CapabilityComparers.CompareDocumentSymbolCapabilities(this, obj, null);
+        }
+
+        public int CompareTo(object obj)
+        {
+            return CompareTo((DocumentSymbolClientCapabilities)obj);
+        }
+
+        public int CompareTo(object obj, IComparer comp)
+        {
+            DocumentSymbolClientCapabilities other = (DocumentSymbolClientCapabilities)obj;
+            if (other == null)
+            {
+                return 1;
+            }
+            return CapabilityComparers.CompareDocumentSymbolCapabilitiesWith(comp, this, other, null);
         }
     }
 }

@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class FileOperationClientCapabilities
+    public sealed class FileOperationClientCapabilities : IComparable<FileOperationClientCapabilities>, IComparable, IStructuralComparable
     {
         internal readonly FSharpOption<bool> ako;
         internal readonly FSharpOption<bool> akp;
@@ -23,6 +25,55 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.aks = aks;
             this.akt = akt;
             this.aku = aku;
+        }
+
+        public int CompareTo(FileOperationClientCapabilities obj)
+        {
+            if (obj == null)
+            {
+                return 1;
+            }
+            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, ako, obj.ako);
+            if (num != 0)
+            {
+                return num;
+            }
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, akp, obj.akp);
+            if (num != 0)
+            {
+                return num;
+            }
+            return CapabilityComparers.CompareFileOperationCapabilities(this, obj, null);
+        }
+
+        public int CompareTo(object obj)
+        {
+            return CompareTo((FileOperationClientCapabilities)obj);
+        }
+
+        public int CompareTo(object obj, IComparer comp)
+        {
+            FileOperationClientCapabilities other = (FileOperationClientCapabilities)obj;
+            if (other == null)
+            {
+                return 1;
+            }
+            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, ako, other.ako);
+            if (num != 0)
+            {
+                return num;
+            }
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, akp, other.akp);
+            if (num != 0)
+            {
+                return num;
+            }
+            return CapabilityComparers.CompareFileOperationCapabilitiesWithComparer(comp, this, other, null);
+        }
+
+        public override int GetHashCode()
+        {
+            return CapabilityComparers.HashFileOperationCapabilities(LanguagePrimitives.GenericEqualityComparer, this, null);
         }
     }
 }

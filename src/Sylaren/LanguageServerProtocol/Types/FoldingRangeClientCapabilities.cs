@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class FoldingRangeClientCapabilities
+    public sealed class FoldingRangeClientCapabilities : IComparable<FoldingRangeClientCapabilities>, IComparable, IStructuralComparable
     {
         internal readonly FSharpOption<bool> anv;
         internal readonly FSharpOption<uint> anw;
@@ -19,6 +21,30 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.anx = anx;
             this.any = any;
             this.anz = anz;
+        }
+
+        public int CompareTo(FoldingRangeClientCapabilities obj)
+        {
+            if (obj == null)
+            {
+                return 1;
+            }
+            return CapabilityComparers.CompareFoldingRangeCapabilities(this, obj, null);
+        }
+
+        public int CompareTo(object obj)
+        {
+            return CompareTo((FoldingRangeClientCapabilities)obj);
+        }
+
+        public int CompareTo(object obj, IComparer comp)
+        {
+            FoldingRangeClientCapabilities other = (FoldingRangeClientCapabilities)obj;
+            if (other == null)
+            {
+                return 1;
+            }
+            return CapabilityComparers.CompareFoldingRangeCapabilitiesWith(comp, this, other, null);
         }
     }
 }

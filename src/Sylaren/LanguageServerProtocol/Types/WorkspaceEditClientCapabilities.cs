@@ -1,10 +1,12 @@
 using System;
+using System.Collections;
+using App.Capabilities;
 using Microsoft.FSharp.Core;
 
 namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
-    public sealed class WorkspaceEditClientCapabilities
+    public sealed class WorkspaceEditClientCapabilities : IStructuralComparable
     {
         internal readonly FSharpOption<bool> ajw;
         internal readonly FSharpOption<ResourceOperationKind[]> ajx;
@@ -19,6 +21,16 @@ namespace Sylaren.LanguageServerProtocol.Types
             this.ajy = ajy;
             this.ajz = ajz;
             this.aka = aka;
+        }
+
+        public int CompareTo(object obj, IComparer comp)
+        {
+            WorkspaceEditClientCapabilities other = (WorkspaceEditClientCapabilities)obj;
+            if (other == null)
+            {
+                return 1;
+            }
+            return CapabilityComparers.CompareWorkspaceEditCapabilitiesWithComparer(comp, this, other, null);
         }
     }
 }
