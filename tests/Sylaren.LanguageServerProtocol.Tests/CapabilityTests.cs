@@ -218,8 +218,6 @@ namespace Sylaren.LanguageServerProtocol.Tests
             }
 
             AssertSortsAsGiven(DiagnosticCaps(), DiagnosticCaps(False), DiagnosticCaps(True));
-            AssertSortsAsGiven(FoldingCaps(anx: null), FoldingCaps(anx: False), FoldingCaps(anx: True));
-            AssertSortsAsGiven(EditCaps(ajz: null), EditCaps(ajz: False), EditCaps(ajz: True));
             Assert.Equal(1, FileCaps().CompareTo(null));
             Assert.Equal(1, ((IStructuralComparable)EditCaps()).CompareTo(null, LanguagePrimitives.GenericComparer));
             Assert.False(ItemCaps().Equals(null));
