@@ -284,17 +284,13 @@ namespace App.Capabilities
             return num2;
         }
         /// <summary>
-        /// Continues a comparison that has already started. A positive n is returned unchanged,
-        /// with no fields read. Zero or a negative n is ignored, and comparison goes on with ald,
-        /// ale, alf and alg, then the remaining fields through CompareCompletionItemCapabilities.
-        /// So a negative n passed in never reaches the caller. Only a positive prior result
-        /// short-circuits.
+        /// Continues a comparison that has already started. A non-zero n is returned unchanged,
+        /// with no fields read. For a zero n, comparison goes on with ald, ale, alf and alg, then
+        /// the remaining fields through CompareCompletionItemCapabilities.
         /// </summary>
         internal static int CompareCompletionItemCapabilitiesOrdered(Sylaren.LanguageServerProtocol.Types.CompletionClientCapabilitiesCompletionItem @this, Sylaren.LanguageServerProtocol.Types.CompletionClientCapabilitiesCompletionItem obj, int n, Microsoft.FSharp.Core.Unit unitVar) {
             int num;
-            // Only a strictly positive n stops here. For n = -1 the fields are still compared, and
-            // the result can be 0 or positive.
-            if (n > 0)
+            if (n != 0)
             {
                 num = n;
             }
@@ -416,13 +412,13 @@ namespace App.Capabilities
         }
         /// <summary>
         /// This is the comparer-aware version of CompareCompletionItemCapabilitiesOrdered. A
-        /// positive n is returned as is. Otherwise ald, ale, alf and alg are compared with comp,
+        /// non-zero n is returned as is. Otherwise ald, ale, alf and alg are compared with comp,
         /// and the rest is delegated to CompareCompletionItemCapabilitiesWithComparer with the same
         /// comp.
         /// </summary>
         internal static int CompareCompletionItemCapabilitiesWithComparerOrdered(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.CompletionClientCapabilitiesCompletionItem @this, Sylaren.LanguageServerProtocol.Types.CompletionClientCapabilitiesCompletionItem objTemp, int n, Microsoft.FSharp.Core.Unit unitVar) {
             int num;
-            if (n > 0)
+            if (n != 0)
             {
                 num = n;
             }
