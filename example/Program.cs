@@ -12,9 +12,9 @@ namespace Sylaren.LanguageServerProtocol.Example
             return new Range(new Position(line, 0), new Position(line, 10));
         }
 
-        private static DocumentSymbol Symbol(string qt, SymbolKind qv, uint line)
+        private static DocumentSymbol Symbol(string name, SymbolKind kind, uint line)
         {
-            return new DocumentSymbol(qt, FSharpOption<string>.None, qv, FSharpOption<SymbolTag[]>.None, FSharpOption<bool>.None, At(line), At(line), FSharpOption<DocumentSymbol[]>.None);
+            return new DocumentSymbol(name, FSharpOption<string>.None, kind, FSharpOption<SymbolTag[]>.None, FSharpOption<bool>.None, At(line), At(line), FSharpOption<DocumentSymbol[]>.None);
         }
 
         private static CodeAction Action()

@@ -12,19 +12,19 @@ namespace Sylaren.LanguageServerProtocol.Tests
         private static readonly FSharpOption<bool> False = Some(false);
         private static readonly FSharpOption<bool> True = Some(true);
 
-        private static WorkspaceEditClientCapabilities EditCaps(FSharpOption<bool> ajw = null, FSharpOption<ResourceOperationKind[]> ajx = null, FSharpOption<FailureHandlingKind> ajy = null, FSharpOption<bool> ajz = null, FSharpOption<WorkspaceEditClientCapabilitiesChangeAnnotationSupport> aka = null)
+        private static WorkspaceEditClientCapabilities EditCaps(FSharpOption<bool> documentChanges = null, FSharpOption<ResourceOperationKind[]> resourceOperations = null, FSharpOption<FailureHandlingKind> failureHandling = null, FSharpOption<bool> normalizesLineEndings = null, FSharpOption<WorkspaceEditClientCapabilitiesChangeAnnotationSupport> changeAnnotationSupport = null)
         {
-            return new WorkspaceEditClientCapabilities(ajw, ajx, ajy, ajz, aka);
+            return new WorkspaceEditClientCapabilities(documentChanges, resourceOperations, failureHandling, normalizesLineEndings, changeAnnotationSupport);
         }
 
-        private static FileOperationClientCapabilities FileCaps(FSharpOption<bool> ako = null, FSharpOption<bool> akp = null, FSharpOption<bool> akq = null, FSharpOption<bool> akr = null, FSharpOption<bool> aks = null, FSharpOption<bool> akt = null, FSharpOption<bool> aku = null)
+        private static FileOperationClientCapabilities FileCaps(FSharpOption<bool> dynamicRegistration = null, FSharpOption<bool> didCreate = null, FSharpOption<bool> willCreate = null, FSharpOption<bool> didRename = null, FSharpOption<bool> willRename = null, FSharpOption<bool> didDelete = null, FSharpOption<bool> willDelete = null)
         {
-            return new FileOperationClientCapabilities(ako, akp, akq, akr, aks, akt, aku);
+            return new FileOperationClientCapabilities(dynamicRegistration, didCreate, willCreate, didRename, willRename, didDelete, willDelete);
         }
 
-        private static CompletionClientCapabilitiesCompletionItem ItemCaps(FSharpOption<bool> alc = null, FSharpOption<bool> ald = null, FSharpOption<MarkupKind[]> ale = null, FSharpOption<bool> alf = null, FSharpOption<bool> alg = null, FSharpOption<CompletionClientCapabilitiesCompletionItemTagSupport> alh = null, FSharpOption<bool> ali = null, FSharpOption<CompletionClientCapabilitiesCompletionItemResolveSupport> alj = null, FSharpOption<CompletionClientCapabilitiesCompletionItemInsertTextModeSupport> alk = null, FSharpOption<bool> all = null)
+        private static CompletionClientCapabilitiesCompletionItem ItemCaps(FSharpOption<bool> snippetSupport = null, FSharpOption<bool> commitCharactersSupport = null, FSharpOption<MarkupKind[]> documentationFormat = null, FSharpOption<bool> deprecatedSupport = null, FSharpOption<bool> preselectSupport = null, FSharpOption<CompletionClientCapabilitiesCompletionItemTagSupport> tagSupport = null, FSharpOption<bool> insertReplaceSupport = null, FSharpOption<CompletionClientCapabilitiesCompletionItemResolveSupport> resolveSupport = null, FSharpOption<CompletionClientCapabilitiesCompletionItemInsertTextModeSupport> insertTextModeSupport = null, FSharpOption<bool> labelDetailsSupport = null)
         {
-            return new CompletionClientCapabilitiesCompletionItem(alc, ald, ale, alf, alg, alh, ali, alj, alk, all);
+            return new CompletionClientCapabilitiesCompletionItem(snippetSupport, commitCharactersSupport, documentationFormat, deprecatedSupport, preselectSupport, tagSupport, insertReplaceSupport, resolveSupport, insertTextModeSupport, labelDetailsSupport);
         }
 
         private static CompletionClientCapabilitiesCompletionItem FullItemCaps(string property)
@@ -32,29 +32,29 @@ namespace Sylaren.LanguageServerProtocol.Tests
             return ItemCaps(True, False, Some(new[] { MarkupKind.Markdown, MarkupKind.PlainText }), True, False, Some(new CompletionClientCapabilitiesCompletionItemTagSupport(new[] { CompletionItemTag.Deprecated })), True, Some(new CompletionClientCapabilitiesCompletionItemResolveSupport(new[] { "detail", property })), Some(new CompletionClientCapabilitiesCompletionItemInsertTextModeSupport(new[] { InsertTextMode.AsIs })), True);
         }
 
-        private static CompletionClientCapabilities CompletionCaps(FSharpOption<CompletionClientCapabilitiesCompletionItem> als = null, FSharpOption<CompletionClientCapabilitiesCompletionItemKind> alt = null, FSharpOption<InsertTextMode> alu = null, FSharpOption<bool> alv = null, FSharpOption<CompletionClientCapabilitiesCompletionList> alw = null)
+        private static CompletionClientCapabilities CompletionCaps(FSharpOption<CompletionClientCapabilitiesCompletionItem> completionItem = null, FSharpOption<CompletionClientCapabilitiesCompletionItemKind> completionItemKind = null, FSharpOption<InsertTextMode> insertTextMode = null, FSharpOption<bool> contextSupport = null, FSharpOption<CompletionClientCapabilitiesCompletionList> completionList = null)
         {
-            return new CompletionClientCapabilities(als, alt, alu, alv, alw);
+            return new CompletionClientCapabilities(completionItem, completionItemKind, insertTextMode, contextSupport, completionList);
         }
 
-        private static DocumentSymbolClientCapabilities SymbolCaps(FSharpOption<bool> ams = null, FSharpOption<DocumentSymbolClientCapabilitiesSymbolKind> amt = null, FSharpOption<bool> amu = null, FSharpOption<DocumentSymbolClientCapabilitiesTagSupport> amv = null, FSharpOption<bool> amw = null)
+        private static DocumentSymbolClientCapabilities SymbolCaps(FSharpOption<bool> dynamicRegistration = null, FSharpOption<DocumentSymbolClientCapabilitiesSymbolKind> symbolKind = null, FSharpOption<bool> hierarchicalDocumentSymbolSupport = null, FSharpOption<DocumentSymbolClientCapabilitiesTagSupport> tagSupport = null, FSharpOption<bool> labelSupport = null)
         {
-            return new DocumentSymbolClientCapabilities(ams, amt, amu, amv, amw);
+            return new DocumentSymbolClientCapabilities(dynamicRegistration, symbolKind, hierarchicalDocumentSymbolSupport, tagSupport, labelSupport);
         }
 
-        private static CodeActionClientCapabilities ActionCaps(FSharpOption<bool> ana = null, FSharpOption<CodeActionClientCapabilitiesCodeActionLiteralSupport> anb = null, FSharpOption<bool> anc = null, FSharpOption<bool> ane = null, FSharpOption<bool> anf = null, FSharpOption<CodeActionClientCapabilitiesResolveSupport> ang = null, FSharpOption<bool> anh = null)
+        private static CodeActionClientCapabilities ActionCaps(FSharpOption<bool> dynamicRegistration = null, FSharpOption<CodeActionClientCapabilitiesCodeActionLiteralSupport> codeActionLiteralSupport = null, FSharpOption<bool> isPreferredSupport = null, FSharpOption<bool> disabledSupport = null, FSharpOption<bool> dataSupport = null, FSharpOption<CodeActionClientCapabilitiesResolveSupport> resolveSupport = null, FSharpOption<bool> honorsChangeAnnotations = null)
         {
-            return new CodeActionClientCapabilities(ana, anb, anc, ane, anf, ang, anh);
+            return new CodeActionClientCapabilities(dynamicRegistration, codeActionLiteralSupport, isPreferredSupport, disabledSupport, dataSupport, resolveSupport, honorsChangeAnnotations);
         }
 
-        private static FoldingRangeClientCapabilities FoldingCaps(FSharpOption<bool> anv = null, FSharpOption<uint> anw = null, FSharpOption<bool> anx = null, FSharpOption<FoldingRangeClientCapabilitiesFoldingRangeKind> any = null, FSharpOption<FoldingRangeClientCapabilitiesFoldingRange> anz = null)
+        private static FoldingRangeClientCapabilities FoldingCaps(FSharpOption<bool> dynamicRegistration = null, FSharpOption<uint> rangeLimit = null, FSharpOption<bool> lineFoldingOnly = null, FSharpOption<FoldingRangeClientCapabilitiesFoldingRangeKind> foldingRangeKind = null, FSharpOption<FoldingRangeClientCapabilitiesFoldingRange> foldingRange = null)
         {
-            return new FoldingRangeClientCapabilities(anv, anw, anx, any, anz);
+            return new FoldingRangeClientCapabilities(dynamicRegistration, rangeLimit, lineFoldingOnly, foldingRangeKind, foldingRange);
         }
 
-        private static PublishDiagnosticsClientCapabilities DiagnosticCaps(FSharpOption<bool> aoc = null, FSharpOption<PublishDiagnosticsClientCapabilitiesTagSupport> aod = null, FSharpOption<bool> aoe = null, FSharpOption<bool> aof = null, FSharpOption<bool> aog = null)
+        private static PublishDiagnosticsClientCapabilities DiagnosticCaps(FSharpOption<bool> relatedInformation = null, FSharpOption<PublishDiagnosticsClientCapabilitiesTagSupport> tagSupport = null, FSharpOption<bool> versionSupport = null, FSharpOption<bool> codeDescriptionSupport = null, FSharpOption<bool> dataSupport = null)
         {
-            return new PublishDiagnosticsClientCapabilities(aoc, aod, aoe, aof, aog);
+            return new PublishDiagnosticsClientCapabilities(relatedInformation, tagSupport, versionSupport, codeDescriptionSupport, dataSupport);
         }
 
         private static FSharpOption<CodeActionClientCapabilitiesCodeActionLiteralSupport> Literal(string kind)
@@ -67,18 +67,18 @@ namespace Sylaren.LanguageServerProtocol.Tests
         {
             AssertSortsAsGiven(
                 EditCaps(),
-                EditCaps(aka: Some(new WorkspaceEditClientCapabilitiesChangeAnnotationSupport(null))),
-                EditCaps(aka: Some(new WorkspaceEditClientCapabilitiesChangeAnnotationSupport(True))),
-                EditCaps(ajz: False),
-                EditCaps(ajy: Some(FailureHandlingKind.Abort)),
-                EditCaps(ajy: Some(FailureHandlingKind.Undo)),
-                EditCaps(ajx: Some(new[] { ResourceOperationKind.Create })),
-                EditCaps(ajx: Some(new[] { ResourceOperationKind.Delete })),
-                EditCaps(ajw: False),
-                EditCaps(ajw: True));
+                EditCaps(changeAnnotationSupport: Some(new WorkspaceEditClientCapabilitiesChangeAnnotationSupport(null))),
+                EditCaps(changeAnnotationSupport: Some(new WorkspaceEditClientCapabilitiesChangeAnnotationSupport(True))),
+                EditCaps(normalizesLineEndings: False),
+                EditCaps(failureHandling: Some(FailureHandlingKind.Abort)),
+                EditCaps(failureHandling: Some(FailureHandlingKind.Undo)),
+                EditCaps(resourceOperations: Some(new[] { ResourceOperationKind.Create })),
+                EditCaps(resourceOperations: Some(new[] { ResourceOperationKind.Delete })),
+                EditCaps(documentChanges: False),
+                EditCaps(documentChanges: True));
 
-            AssertSortsAsGiven(FileCaps(), FileCaps(aku: False), FileCaps(aku: True), FileCaps(akt: False), FileCaps(aks: False), FileCaps(akr: False), FileCaps(akq: False), FileCaps(akp: False), FileCaps(ako: False));
-            Assert.Equal(FileCaps(False, akr: True).GetHashCode(), FileCaps(False, akr: True).GetHashCode());
+            AssertSortsAsGiven(FileCaps(), FileCaps(willDelete: False), FileCaps(willDelete: True), FileCaps(didDelete: False), FileCaps(willRename: False), FileCaps(didRename: False), FileCaps(willCreate: False), FileCaps(didCreate: False), FileCaps(dynamicRegistration: False));
+            Assert.Equal(FileCaps(False, didRename: True).GetHashCode(), FileCaps(False, didRename: True).GetHashCode());
             Assert.NotEqual(FileCaps(False).GetHashCode(), FileCaps(True).GetHashCode());
         }
 
@@ -87,27 +87,27 @@ namespace Sylaren.LanguageServerProtocol.Tests
         {
             AssertSortsAsGiven(
                 ItemCaps(),
-                ItemCaps(all: False),
-                ItemCaps(alk: Some(new CompletionClientCapabilitiesCompletionItemInsertTextModeSupport(new[] { InsertTextMode.AsIs }))),
-                ItemCaps(alj: Some(new CompletionClientCapabilitiesCompletionItemResolveSupport(new[] { "detail" }))),
-                ItemCaps(ali: False),
-                ItemCaps(alh: Some(new CompletionClientCapabilitiesCompletionItemTagSupport(new[] { CompletionItemTag.Deprecated }))),
-                ItemCaps(alg: False),
-                ItemCaps(alf: False),
-                ItemCaps(ale: Some(new[] { MarkupKind.PlainText })),
-                ItemCaps(ald: False),
-                ItemCaps(alc: False),
-                ItemCaps(alc: True));
+                ItemCaps(labelDetailsSupport: False),
+                ItemCaps(insertTextModeSupport: Some(new CompletionClientCapabilitiesCompletionItemInsertTextModeSupport(new[] { InsertTextMode.AsIs }))),
+                ItemCaps(resolveSupport: Some(new CompletionClientCapabilitiesCompletionItemResolveSupport(new[] { "detail" }))),
+                ItemCaps(insertReplaceSupport: False),
+                ItemCaps(tagSupport: Some(new CompletionClientCapabilitiesCompletionItemTagSupport(new[] { CompletionItemTag.Deprecated }))),
+                ItemCaps(preselectSupport: False),
+                ItemCaps(deprecatedSupport: False),
+                ItemCaps(documentationFormat: Some(new[] { MarkupKind.PlainText })),
+                ItemCaps(commitCharactersSupport: False),
+                ItemCaps(snippetSupport: False),
+                ItemCaps(snippetSupport: True));
             AssertSame(FullItemCaps("documentation"), FullItemCaps("documentation"));
             Assert.False(FullItemCaps("documentation").Equals(FullItemCaps("command")));
 
             AssertSortsAsGiven(
                 CompletionCaps(),
-                CompletionCaps(alw: Some(new CompletionClientCapabilitiesCompletionList(Some(new[] { "commitCharacters" })))),
-                CompletionCaps(alv: False),
-                CompletionCaps(alu: Some(InsertTextMode.AsIs)),
-                CompletionCaps(alt: Some(new CompletionClientCapabilitiesCompletionItemKind(Some(new[] { CompletionItemKind.Text })))),
-                CompletionCaps(Some(FullItemCaps("documentation")), alv: True),
+                CompletionCaps(completionList: Some(new CompletionClientCapabilitiesCompletionList(Some(new[] { "commitCharacters" })))),
+                CompletionCaps(contextSupport: False),
+                CompletionCaps(insertTextMode: Some(InsertTextMode.AsIs)),
+                CompletionCaps(completionItemKind: Some(new CompletionClientCapabilitiesCompletionItemKind(Some(new[] { CompletionItemKind.Text })))),
+                CompletionCaps(Some(FullItemCaps("documentation")), contextSupport: True),
                 CompletionCaps(Some(FullItemCaps("x"))));
         }
 
@@ -116,44 +116,44 @@ namespace Sylaren.LanguageServerProtocol.Tests
         {
             AssertSortsAsGiven(
                 SymbolCaps(),
-                SymbolCaps(amw: False),
-                SymbolCaps(amv: Some(new DocumentSymbolClientCapabilitiesTagSupport(new[] { SymbolTag.Deprecated }))),
-                SymbolCaps(amu: False),
-                SymbolCaps(amt: Some(new DocumentSymbolClientCapabilitiesSymbolKind(Some(new[] { SymbolKind.File })))),
+                SymbolCaps(labelSupport: False),
+                SymbolCaps(tagSupport: Some(new DocumentSymbolClientCapabilitiesTagSupport(new[] { SymbolTag.Deprecated }))),
+                SymbolCaps(hierarchicalDocumentSymbolSupport: False),
+                SymbolCaps(symbolKind: Some(new DocumentSymbolClientCapabilitiesSymbolKind(Some(new[] { SymbolKind.File })))),
                 SymbolCaps(False));
             AssertSortsAsGiven(
                 ActionCaps(),
-                ActionCaps(anh: False),
-                ActionCaps(ang: Some(new CodeActionClientCapabilitiesResolveSupport(new[] { "edit" }))),
-                ActionCaps(anf: False),
-                ActionCaps(ane: False),
-                ActionCaps(anc: False),
-                ActionCaps(anb: Literal("quickfix")),
+                ActionCaps(honorsChangeAnnotations: False),
+                ActionCaps(resolveSupport: Some(new CodeActionClientCapabilitiesResolveSupport(new[] { "edit" }))),
+                ActionCaps(dataSupport: False),
+                ActionCaps(disabledSupport: False),
+                ActionCaps(isPreferredSupport: False),
+                ActionCaps(codeActionLiteralSupport: Literal("quickfix")),
                 ActionCaps(False));
             AssertSortsAsGiven(
                 FoldingCaps(),
-                FoldingCaps(anz: Some(new FoldingRangeClientCapabilitiesFoldingRange(True))),
-                FoldingCaps(any: Some(new FoldingRangeClientCapabilitiesFoldingRangeKind(Some(new[] { "comment" })))),
-                FoldingCaps(anx: False),
-                FoldingCaps(anw: Some(100u)),
+                FoldingCaps(foldingRange: Some(new FoldingRangeClientCapabilitiesFoldingRange(True))),
+                FoldingCaps(foldingRangeKind: Some(new FoldingRangeClientCapabilitiesFoldingRangeKind(Some(new[] { "comment" })))),
+                FoldingCaps(lineFoldingOnly: False),
+                FoldingCaps(rangeLimit: Some(100u)),
                 FoldingCaps(False));
             AssertSortsAsGiven(
                 DiagnosticCaps(),
-                DiagnosticCaps(aog: False),
-                DiagnosticCaps(aof: False),
-                DiagnosticCaps(aoe: False),
-                DiagnosticCaps(aod: Some(new PublishDiagnosticsClientCapabilitiesTagSupport(new[] { DiagnosticTag.Unnecessary }))),
+                DiagnosticCaps(dataSupport: False),
+                DiagnosticCaps(codeDescriptionSupport: False),
+                DiagnosticCaps(versionSupport: False),
+                DiagnosticCaps(tagSupport: Some(new PublishDiagnosticsClientCapabilitiesTagSupport(new[] { DiagnosticTag.Unnecessary }))),
                 DiagnosticCaps(False));
 
-            Assert.Equal(ActionCaps(True, Literal("quickfix"), ang: Some(new CodeActionClientCapabilitiesResolveSupport(new[] { "edit" }))).GetHashCode(), ActionCaps(True, Literal("quickfix"), ang: Some(new CodeActionClientCapabilitiesResolveSupport(new[] { "edit" }))).GetHashCode());
-            Assert.NotEqual(ActionCaps(anb: Literal("quickfix")).GetHashCode(), ActionCaps(anb: Literal("refactor")).GetHashCode());
+            Assert.Equal(ActionCaps(True, Literal("quickfix"), resolveSupport: Some(new CodeActionClientCapabilitiesResolveSupport(new[] { "edit" }))).GetHashCode(), ActionCaps(True, Literal("quickfix"), resolveSupport: Some(new CodeActionClientCapabilitiesResolveSupport(new[] { "edit" }))).GetHashCode());
+            Assert.NotEqual(ActionCaps(codeActionLiteralSupport: Literal("quickfix")).GetHashCode(), ActionCaps(codeActionLiteralSupport: Literal("refactor")).GetHashCode());
         }
 
         [Fact]
-        public void ADifferenceInAlcAloneOrdersBothWaysWithOppositeSigns()
+        public void ADifferenceInSnippetSupportAloneOrdersBothWaysWithOppositeSigns()
         {
-            IComparable[] lower = { ItemCaps(alc: False), ItemCaps(alc: False, all: True) };
-            IComparable[] higher = { ItemCaps(alc: True), ItemCaps(alc: True) };
+            IComparable[] lower = { ItemCaps(snippetSupport: False), ItemCaps(snippetSupport: False, labelDetailsSupport: True) };
+            IComparable[] higher = { ItemCaps(snippetSupport: True), ItemCaps(snippetSupport: True) };
             for (int i = 0; i < lower.Length; i++)
             {
                 Assert.True(lower[i].CompareTo(higher[i]) < 0);
@@ -164,10 +164,10 @@ namespace Sylaren.LanguageServerProtocol.Tests
         }
 
         [Fact]
-        public void ADifferenceInAlcOrAldAloneMakesCompletionItemCapabilitiesUnequal()
+        public void ADifferenceInSnippetOrCommitCharactersSupportAloneMakesCompletionItemCapabilitiesUnequal()
         {
-            CompletionClientCapabilitiesCompletionItem plain = ItemCaps(ale: Some(new[] { MarkupKind.Markdown }));
-            CompletionClientCapabilitiesCompletionItem[] others = { ItemCaps(True, ale: Some(new[] { MarkupKind.Markdown })), ItemCaps(ald: True, ale: Some(new[] { MarkupKind.Markdown })) };
+            CompletionClientCapabilitiesCompletionItem plain = ItemCaps(documentationFormat: Some(new[] { MarkupKind.Markdown }));
+            CompletionClientCapabilitiesCompletionItem[] others = { ItemCaps(True, documentationFormat: Some(new[] { MarkupKind.Markdown })), ItemCaps(commitCharactersSupport: True, documentationFormat: Some(new[] { MarkupKind.Markdown })) };
             foreach (CompletionClientCapabilitiesCompletionItem other in others)
             {
                 Assert.False(plain.Equals(other));
@@ -178,8 +178,8 @@ namespace Sylaren.LanguageServerProtocol.Tests
         [Fact]
         public void HeadFieldsAloneDecideTheOrder()
         {
-            IComparable[] lower = { FileCaps(False, aku: True), FileCaps(akp: False, akq: True), ActionCaps(False, anc: True), ActionCaps(anb: Literal("a"), anh: True) };
-            IComparable[] higher = { FileCaps(True, aku: False), FileCaps(akp: True, akq: False), ActionCaps(True, anc: False), ActionCaps(anb: Literal("b"), anh: False) };
+            IComparable[] lower = { FileCaps(False, willDelete: True), FileCaps(didCreate: False, willCreate: True), ActionCaps(False, isPreferredSupport: True), ActionCaps(codeActionLiteralSupport: Literal("a"), honorsChangeAnnotations: True) };
+            IComparable[] higher = { FileCaps(True, willDelete: False), FileCaps(didCreate: True, willCreate: False), ActionCaps(True, isPreferredSupport: False), ActionCaps(codeActionLiteralSupport: Literal("b"), honorsChangeAnnotations: False) };
             for (int i = 0; i < lower.Length; i++)
             {
                 Assert.True(lower[i].CompareTo(higher[i]) < 0);
@@ -192,24 +192,24 @@ namespace Sylaren.LanguageServerProtocol.Tests
         {
             IComparable[] same =
             {
-                SymbolCaps(amt: Some(new DocumentSymbolClientCapabilitiesSymbolKind(Some(new[] { SymbolKind.File })))),
-                FoldingCaps(any: Some(new FoldingRangeClientCapabilitiesFoldingRangeKind(Some(new[] { "region" })))),
-                DiagnosticCaps(aod: Some(new PublishDiagnosticsClientCapabilitiesTagSupport(new[] { DiagnosticTag.Deprecated }))),
-                ItemCaps(alh: Some(new CompletionClientCapabilitiesCompletionItemTagSupport(new[] { CompletionItemTag.Deprecated }))),
+                SymbolCaps(symbolKind: Some(new DocumentSymbolClientCapabilitiesSymbolKind(Some(new[] { SymbolKind.File })))),
+                FoldingCaps(foldingRangeKind: Some(new FoldingRangeClientCapabilitiesFoldingRangeKind(Some(new[] { "region" })))),
+                DiagnosticCaps(tagSupport: Some(new PublishDiagnosticsClientCapabilitiesTagSupport(new[] { DiagnosticTag.Deprecated }))),
+                ItemCaps(tagSupport: Some(new CompletionClientCapabilitiesCompletionItemTagSupport(new[] { CompletionItemTag.Deprecated }))),
             };
             IComparable[] again =
             {
-                SymbolCaps(amt: Some(new DocumentSymbolClientCapabilitiesSymbolKind(Some(new[] { SymbolKind.File })))),
-                FoldingCaps(any: Some(new FoldingRangeClientCapabilitiesFoldingRangeKind(Some(new[] { "region" })))),
-                DiagnosticCaps(aod: Some(new PublishDiagnosticsClientCapabilitiesTagSupport(new[] { DiagnosticTag.Deprecated }))),
-                ItemCaps(alh: Some(new CompletionClientCapabilitiesCompletionItemTagSupport(new[] { CompletionItemTag.Deprecated }))),
+                SymbolCaps(symbolKind: Some(new DocumentSymbolClientCapabilitiesSymbolKind(Some(new[] { SymbolKind.File })))),
+                FoldingCaps(foldingRangeKind: Some(new FoldingRangeClientCapabilitiesFoldingRangeKind(Some(new[] { "region" })))),
+                DiagnosticCaps(tagSupport: Some(new PublishDiagnosticsClientCapabilitiesTagSupport(new[] { DiagnosticTag.Deprecated }))),
+                ItemCaps(tagSupport: Some(new CompletionClientCapabilitiesCompletionItemTagSupport(new[] { CompletionItemTag.Deprecated }))),
             };
             IComparable[] larger =
             {
-                SymbolCaps(amt: Some(new DocumentSymbolClientCapabilitiesSymbolKind(Some(new[] { SymbolKind.Module })))),
-                FoldingCaps(any: Some(new FoldingRangeClientCapabilitiesFoldingRangeKind(Some(new[] { "regions" })))),
-                DiagnosticCaps(aod: Some(new PublishDiagnosticsClientCapabilitiesTagSupport(new[] { DiagnosticTag.Deprecated, DiagnosticTag.Unnecessary }))),
-                ItemCaps(alh: Some(new CompletionClientCapabilitiesCompletionItemTagSupport(new[] { CompletionItemTag.Deprecated, CompletionItemTag.Deprecated }))),
+                SymbolCaps(symbolKind: Some(new DocumentSymbolClientCapabilitiesSymbolKind(Some(new[] { SymbolKind.Module })))),
+                FoldingCaps(foldingRangeKind: Some(new FoldingRangeClientCapabilitiesFoldingRangeKind(Some(new[] { "regions" })))),
+                DiagnosticCaps(tagSupport: Some(new PublishDiagnosticsClientCapabilitiesTagSupport(new[] { DiagnosticTag.Deprecated, DiagnosticTag.Unnecessary }))),
+                ItemCaps(tagSupport: Some(new CompletionClientCapabilitiesCompletionItemTagSupport(new[] { CompletionItemTag.Deprecated, CompletionItemTag.Deprecated }))),
             };
             for (int i = 0; i < same.Length; i++)
             {

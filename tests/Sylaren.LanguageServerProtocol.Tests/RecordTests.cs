@@ -11,9 +11,9 @@ namespace Sylaren.LanguageServerProtocol.Tests
 {
     public class RecordTests
     {
-        private static DocumentSymbol Symbol(string qt = "A", FSharpOption<string> qu = null, SymbolKind qv = SymbolKind.Class, FSharpOption<SymbolTag[]> qw = null, FSharpOption<bool> qx = null, Range qy = null, Range qz = null, FSharpOption<DocumentSymbol[]> ra = null)
+        private static DocumentSymbol Symbol(string name = "A", FSharpOption<string> detail = null, SymbolKind kind = SymbolKind.Class, FSharpOption<SymbolTag[]> tags = null, FSharpOption<bool> deprecated = null, Range range = null, Range selectionRange = null, FSharpOption<DocumentSymbol[]> children = null)
         {
-            return new DocumentSymbol(qt, qu, qv, qw, qx, qy ?? At(0, 0), qz ?? At(0, 0), ra);
+            return new DocumentSymbol(name, detail, kind, tags, deprecated, range ?? At(0, 0), selectionRange ?? At(0, 0), children);
         }
 
         private static LSPAny Any(string text)
@@ -21,10 +21,10 @@ namespace Sylaren.LanguageServerProtocol.Tests
             return new LSPAny(MapModule.OfSeq(new[] { Tuple.Create("items", new LSPAny(new[] { new LSPAny(1), new LSPAny(text), new LSPAny(true) })) }));
         }
 
-        private static CodeAction Action(string rn = "Fix", string message = "unused", string newText = "x", string ru = "d")
+        private static CodeAction Action(string title = "Fix", string message = "unused", string newText = "x", string data = "d")
         {
             FSharpMap<string, TextEdit[]> changes = MapModule.OfSeq(new[] { Tuple.Create("file:///a.fs", new[] { new TextEdit(At(1, 2), newText) }) });
-            return new CodeAction(rn, Some("quickfix"), Some(new[] { new Diagnostic(At(1, 2), message) }), Some(true), Some(new CodeActionDisabled("busy")), Some(new WorkspaceEdit(Some(changes))), Some(new Command("Fix it", "fix")), Some(Any(ru)));
+            return new CodeAction(title, Some("quickfix"), Some(new[] { new Diagnostic(At(1, 2), message) }), Some(true), Some(new CodeActionDisabled("busy")), Some(new WorkspaceEdit(Some(changes))), Some(new Command("Fix it", "fix")), Some(Any(data)));
         }
 
         private static FormattingOptions Options(uint tabSize, bool insertSpaces)
@@ -42,14 +42,14 @@ namespace Sylaren.LanguageServerProtocol.Tests
             return new InitializeParams(Some(U2<int, string>.NewC1(1)), Some(42), Some(new _InitializeParamsClientInfo("editor")), Some("en"), Some("/ws"), Some("file:///ws"), Capabilities("e"), Some(Any("o")), Some(TraceValues.Messages), Some(new[] { new WorkspaceFolder("file:///ws", name) }));
         }
 
-        private static _InitializeParams InternalInitialize(FSharpOption<U2<int, string>> aaf, string experimental)
+        private static _InitializeParams InternalInitialize(FSharpOption<U2<int, string>> workDoneToken, string experimental)
         {
-            return new _InitializeParams(aaf, Some(42), Some(new _InitializeParamsClientInfo("editor")), Some("en"), Some("/ws"), Some("file:///ws"), Capabilities(experimental), Some(Any("o")), Some(TraceValues.Off));
+            return new _InitializeParams(workDoneToken, Some(42), Some(new _InitializeParamsClientInfo("editor")), Some("en"), Some("/ws"), Some("file:///ws"), Capabilities(experimental), Some(Any("o")), Some(TraceValues.Off));
         }
 
-        private static CompletionItem Item(string nl = "print", string value = "doc", string od = "d")
+        private static CompletionItem Item(string label = "print", string value = "doc", string data = "d")
         {
-            return new CompletionItem(nl, Some(new CompletionItemLabelDetails(Some("(x)"), FSharpOption<string>.None)), Some(CompletionItemKind.Function), Some(new[] { CompletionItemTag.Deprecated }), Some("detail"), Some(U2<string, MarkupContent>.NewC2(new MarkupContent(MarkupKind.Markdown, value))), Some(false), Some(true), Some("a"), Some("p"), Some("print($0)"), Some(InsertTextFormat.Snippet), Some(InsertTextMode.AsIs), Some(U2<TextEdit, InsertReplaceEdit>.NewC2(new InsertReplaceEdit("print", At(0, 0), At(0, 1)))), Some("default"), Some(new[] { new TextEdit(At(2, 0), "open System") }), Some(new[] { "(" }), Some(new Command("Show", "show")), Some(Any(od)));
+            return new CompletionItem(label, Some(new CompletionItemLabelDetails(Some("(x)"), FSharpOption<string>.None)), Some(CompletionItemKind.Function), Some(new[] { CompletionItemTag.Deprecated }), Some("detail"), Some(U2<string, MarkupContent>.NewC2(new MarkupContent(MarkupKind.Markdown, value))), Some(false), Some(true), Some("a"), Some("p"), Some("print($0)"), Some(InsertTextFormat.Snippet), Some(InsertTextMode.AsIs), Some(U2<TextEdit, InsertReplaceEdit>.NewC2(new InsertReplaceEdit("print", At(0, 0), At(0, 1)))), Some("default"), Some(new[] { new TextEdit(At(2, 0), "open System") }), Some(new[] { "(" }), Some(new Command("Show", "show")), Some(Any(data)));
         }
 
         [Fact]
@@ -57,28 +57,28 @@ namespace Sylaren.LanguageServerProtocol.Tests
         {
             AssertSortsAsGiven(
                 Symbol(),
-                Symbol(ra: Some(new[] { Symbol("child") })),
-                Symbol(qz: At(0, 1)),
-                Symbol(qy: At(0, 1)),
-                Symbol(qx: Some(false)),
-                Symbol(qw: Some(new[] { SymbolTag.Deprecated })),
-                Symbol(qv: SymbolKind.Function),
-                Symbol(qu: Some("d")),
+                Symbol(children: Some(new[] { Symbol("child") })),
+                Symbol(selectionRange: At(0, 1)),
+                Symbol(range: At(0, 1)),
+                Symbol(deprecated: Some(false)),
+                Symbol(tags: Some(new[] { SymbolTag.Deprecated })),
+                Symbol(kind: SymbolKind.Function),
+                Symbol(detail: Some("d")),
                 Symbol("B"));
 
-            DocumentSymbol outline = Symbol("outer", ra: Some(new[] { Symbol("inner", qy: At(3, 4)) }));
-            AssertSame(Symbol("outer", ra: Some(new[] { Symbol("inner", qy: At(3, 4)) })), outline);
-            Assert.False(outline.Equals(Symbol("outer", ra: Some(new[] { Symbol("inner", qy: At(3, 5)) }))));
+            DocumentSymbol outline = Symbol("outer", children: Some(new[] { Symbol("inner", range: At(3, 4)) }));
+            AssertSame(Symbol("outer", children: Some(new[] { Symbol("inner", range: At(3, 4)) })), outline);
+            Assert.False(outline.Equals(Symbol("outer", children: Some(new[] { Symbol("inner", range: At(3, 5)) }))));
         }
 
         [Fact]
         public void CodeActionsWithEqualContentAreEqualAndOneFieldMakesThemDiffer()
         {
             AssertSame(Action(), Action());
-            Assert.False(Action().Equals(Action(rn: "Fix all")));
+            Assert.False(Action().Equals(Action(title: "Fix all")));
             Assert.False(Action().Equals(Action(message: "unused value")));
             Assert.False(Action().Equals(Action(newText: "y")));
-            Assert.False(Action().Equals(Action(ru: "e")));
+            Assert.False(Action().Equals(Action(data: "e")));
         }
 
         [Fact]
@@ -138,29 +138,29 @@ namespace Sylaren.LanguageServerProtocol.Tests
             AssertSame(Initialize("ws"), Initialize("ws"));
             Assert.False(Initialize("ws").Equals(Initialize("other")));
 
-            FSharpOption<U2<int, string>> aaf = Some(U2<int, string>.NewC2("7"));
-            AssertSame(InternalInitialize(aaf, "e"), InternalInitialize(aaf, "e"));
-            Assert.False(InternalInitialize(aaf, "e").Equals(InternalInitialize(aaf, "f")));
-            Assert.False(((IStructuralEquatable)InternalInitialize(aaf, "e")).Equals(InternalInitialize(aaf, "f"), LanguagePrimitives.GenericEqualityComparer));
+            FSharpOption<U2<int, string>> workDoneToken = Some(U2<int, string>.NewC2("7"));
+            AssertSame(InternalInitialize(workDoneToken, "e"), InternalInitialize(workDoneToken, "e"));
+            Assert.False(InternalInitialize(workDoneToken, "e").Equals(InternalInitialize(workDoneToken, "f")));
+            Assert.False(((IStructuralEquatable)InternalInitialize(workDoneToken, "e")).Equals(InternalInitialize(workDoneToken, "f"), LanguagePrimitives.GenericEqualityComparer));
         }
 
         [Fact]
         public void CompletionItemsWithEqualContentAreEqualAndALateFieldMakesThemDiffer()
         {
             AssertSame(Item(), Item());
-            Assert.False(Item().Equals(Item(nl: "Print")));
+            Assert.False(Item().Equals(Item(label: "Print")));
             Assert.False(Item().Equals(Item(value: "docs")));
-            Assert.False(Item().Equals(Item(od: "e")));
+            Assert.False(Item().Equals(Item(data: "e")));
         }
 
         [Fact]
         public void HeadFieldsDecideBeforeTheHelper()
         {
-            DocumentSymbol early = Symbol("A", qv: SymbolKind.TypeParameter, qy: At(9, 9));
-            DocumentSymbol late = Symbol("B", qv: SymbolKind.File);
+            DocumentSymbol early = Symbol("A", kind: SymbolKind.TypeParameter, range: At(9, 9));
+            DocumentSymbol late = Symbol("B", kind: SymbolKind.File);
             Assert.True(early.CompareTo(late) < 0);
             Assert.True(((IStructuralComparable)early).CompareTo(late, LanguagePrimitives.GenericComparer) < 0);
-            Assert.True(Symbol(qv: SymbolKind.File, qy: At(9, 9)).CompareTo(Symbol(qv: SymbolKind.Module)) < 0);
+            Assert.True(Symbol(kind: SymbolKind.File, range: At(9, 9)).CompareTo(Symbol(kind: SymbolKind.Module)) < 0);
 
             _InitializeParams one = InternalInitialize(Some(U2<int, string>.NewC1(1)), "e");
             _InitializeParams two = InternalInitialize(Some(U2<int, string>.NewC1(2)), "e");
@@ -171,7 +171,7 @@ namespace Sylaren.LanguageServerProtocol.Tests
         [Fact]
         public void NoneSortsFirstAndStringsOrdinally()
         {
-            Assert.True(Symbol(qu: Some("x")).CompareTo(Symbol()) > 0);
+            Assert.True(Symbol(detail: Some("x")).CompareTo(Symbol()) > 0);
             Assert.True(Symbol("B").CompareTo(Symbol("a")) < 0);
             FSharpOption<string> noText = FSharpOption<string>.None;
             Assert.True(new WorkDoneProgressBegin("B", "t", FSharpOption<bool>.None, noText, FSharpOption<uint>.None).CompareTo(new WorkDoneProgressBegin("a", "t", FSharpOption<bool>.None, noText, FSharpOption<uint>.None)) < 0);
@@ -216,7 +216,7 @@ namespace Sylaren.LanguageServerProtocol.Tests
         [Fact]
         public void AGivenComparerReachesTheNestedValues()
         {
-            AssertStructuralOrder(Reversed, Symbol(qy: At(0, 2)), Symbol(qy: At(0, 1)));
+            AssertStructuralOrder(Reversed, Symbol(range: At(0, 2)), Symbol(range: At(0, 1)));
             TextDocumentIdentifier a = new TextDocumentIdentifier("a");
             AssertStructuralOrder(Reversed, new DocumentRangeFormattingParams(null, a, At(2, 0), Options(2, false)), new DocumentRangeFormattingParams(null, a, At(1, 0), Options(2, false)));
             AssertStructuralOrder(Reversed, new WorkDoneProgressBegin("begin", "t", null, null, Some(2u)), new WorkDoneProgressBegin("begin", "t", null, null, Some(1u)));

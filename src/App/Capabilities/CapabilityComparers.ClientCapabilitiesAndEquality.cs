@@ -3,7 +3,7 @@ namespace App.Capabilities
     internal static partial class CapabilityComparers
     {
         /// <summary>
-        /// Orders two records lexicographically by ams, amt, amu, amv, amw, in that order. The
+        /// Orders two records lexicographically by dynamicRegistration, symbolKind, hierarchicalDocumentSymbolSupport, tagSupport, labelSupport, in that order. The
         /// first non-zero field result is returned unchanged, so the caller's sign convention
         /// holds. Changing the field order changes the sort order of every collection sorted with
         /// this.
@@ -11,7 +11,7 @@ namespace App.Capabilities
         internal static int CompareDocumentSymbolCapabilitiesWith(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilities objTemp, Microsoft.FSharp.Core.Unit unitVar)
         {
             // An F# option compares None before any Some value, so an unset field sorts first.
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.ams, objTemp.ams);
+            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dynamicRegistration, objTemp.dynamicRegistration);
             int num1 = num0;
             if (num1 < 0)
             {
@@ -25,7 +25,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilitiesSymbolKind>>(comp, @this.amt, objTemp.amt);
+                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilitiesSymbolKind>>(comp, @this.symbolKind, objTemp.symbolKind);
                     int num3 = num2;
                     if (num3 < 0)
                     {
@@ -39,7 +39,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.amu, objTemp.amu);
+                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.hierarchicalDocumentSymbolSupport, objTemp.hierarchicalDocumentSymbolSupport);
                             int num5 = num4;
                             if (num5 < 0)
                             {
@@ -53,7 +53,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilitiesTagSupport>>(comp, @this.amv, objTemp.amv);
+                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilitiesTagSupport>>(comp, @this.tagSupport, objTemp.tagSupport);
                                     int num7 = num6;
                                     if (num7 < 0)
                                     {
@@ -67,7 +67,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.amw, objTemp.amw);
+                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.labelSupport, objTemp.labelSupport);
                                             int num9 = num8;
                                             if (num9 < 0)
                                             {
@@ -102,9 +102,9 @@ namespace App.Capabilities
         /// </summary>
         internal static int CompareCodeActionCapabilities(Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilities obj, Microsoft.FSharp.Core.Unit unitVar)
         {
-            // Fields are compared in the order anc, ane, anf, ang, anh. Only the first difference
+            // Fields are compared in the order isPreferredSupport, disabledSupport, dataSupport, resolveSupport, honorsChangeAnnotations. Only the first difference
             // decides the result.
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.anc, obj.anc);
+            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.isPreferredSupport, obj.isPreferredSupport);
             int num1 = num0;
             if (num1 < 0)
             {
@@ -118,7 +118,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.ane, obj.ane);
+                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.disabledSupport, obj.disabledSupport);
                     int num3 = num2;
                     if (num3 < 0)
                     {
@@ -132,7 +132,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.anf, obj.anf);
+                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.dataSupport, obj.dataSupport);
                             int num5 = num4;
                             if (num5 < 0)
                             {
@@ -148,7 +148,7 @@ namespace App.Capabilities
                                 {
                                     // The nested resolve-support record is compared through its
                                     // own structural comparison under the same comparer.
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.ang, obj.ang);
+                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.resolveSupport, obj.resolveSupport);
                                     int num7 = num6;
                                     if (num7 < 0)
                                     {
@@ -162,7 +162,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.anh, obj.anh);
+                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.honorsChangeAnnotations, obj.honorsChangeAnnotations);
                                             int num9 = num8;
                                             if (num9 < 0)
                                             {
@@ -196,7 +196,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int CompareCodeActionCapabilitiesWith(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilities objTemp, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.anc, objTemp.anc);
+            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.isPreferredSupport, objTemp.isPreferredSupport);
             int num1 = num0;
             if (num1 < 0)
             {
@@ -210,7 +210,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.ane, objTemp.ane);
+                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.disabledSupport, objTemp.disabledSupport);
                     int num3 = num2;
                     if (num3 < 0)
                     {
@@ -224,7 +224,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.anf, objTemp.anf);
+                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dataSupport, objTemp.dataSupport);
                             int num5 = num4;
                             if (num5 < 0)
                             {
@@ -238,7 +238,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(comp, @this.ang, objTemp.ang);
+                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(comp, @this.resolveSupport, objTemp.resolveSupport);
                                     int num7 = num6;
                                     if (num7 < 0)
                                     {
@@ -252,7 +252,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.anh, objTemp.anh);
+                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.honorsChangeAnnotations, objTemp.honorsChangeAnnotations);
                                             int num9 = num8;
                                             if (num9 < 0)
                                             {
@@ -281,7 +281,7 @@ namespace App.Capabilities
 
         /// <summary>
         /// Folds field hashes into one int. Fields are folded from last to first, so the most
-        /// recently folded field is anc's neighbour anb and then ana. Reordering the lines changes
+        /// recently folded field is isPreferredSupport's neighbour codeActionLiteralSupport and then dynamicRegistration. Reordering the lines changes
         /// every resulting hash, and stored hashes would no longer match. Arithmetic wraps on
         /// overflow, since C# int math is unchecked by default.
         /// </summary>
@@ -289,30 +289,30 @@ namespace App.Capabilities
         {
             int num0 = 0;
             // Each step is constant + fieldHash + (prev << 6) + (prev >> 2). Starting from prev =
-            // 0, the first step gives constant + hash(anh). The shifts spread earlier bits so that
+            // 0, the first step gives constant + hash(honorsChangeAnnotations). The shifts spread earlier bits so that
             // swapped field values give different results. int >> is arithmetic, so a negative
             // prev keeps its sign.
-            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.anh) + ((num0 << 6) + (num0 >> 2)));
-            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(comp, @this.ang) + ((num0 << 6) + (num0 >> 2)));
-            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.anf) + ((num0 << 6) + (num0 >> 2)));
-            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.ane) + ((num0 << 6) + (num0 >> 2)));
-            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.anc) + ((num0 << 6) + (num0 >> 2)));
-            // The hash also covers anb and ana, which the comparers in this class do not read.
+            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.honorsChangeAnnotations) + ((num0 << 6) + (num0 >> 2)));
+            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(comp, @this.resolveSupport) + ((num0 << 6) + (num0 >> 2)));
+            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dataSupport) + ((num0 << 6) + (num0 >> 2)));
+            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.disabledSupport) + ((num0 << 6) + (num0 >> 2)));
+            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.isPreferredSupport) + ((num0 << 6) + (num0 >> 2)));
+            // The hash also covers codeActionLiteralSupport and dynamicRegistration, which the comparers in this class do not read.
             // Records that compare as 0 can still hash differently here.
-            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesCodeActionLiteralSupport>>(comp, @this.anb) + ((num0 << 6) + (num0 >> 2)));
-            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.ana) + ((num0 << 6) + (num0 >> 2)));
+            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesCodeActionLiteralSupport>>(comp, @this.codeActionLiteralSupport) + ((num0 << 6) + (num0 >> 2)));
+            num0 = -1640531527 + (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dynamicRegistration) + ((num0 << 6) + (num0 >> 2)));
             // With the same comp, equal field values always give the same result, because the fold
             // has no other input.
             return num0;
         }
 
         /// <summary>
-        /// Lexicographic order over anv, anw, anx, any, anz, using the default GenericComparer. The
+        /// Lexicographic order over dynamicRegistration, rangeLimit, lineFoldingOnly, foldingRangeKind, foldingRange, using the default GenericComparer. The
         /// field order must stay in step with CompareFoldingRangeCapabilitiesWith.
         /// </summary>
         internal static int CompareFoldingRangeCapabilities(Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilities obj, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.anv, obj.anv);
+            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.dynamicRegistration, obj.dynamicRegistration);
             int num1 = num0;
             if (num1 < 0)
             {
@@ -326,9 +326,9 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    // anw is an optional uint, so Some values compare numerically as unsigned.
+                    // rangeLimit is an optional uint, so Some values compare numerically as unsigned.
                     // None sorts below every Some.
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.anw, obj.anw);
+                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.rangeLimit, obj.rangeLimit);
                     int num3 = num2;
                     if (num3 < 0)
                     {
@@ -342,7 +342,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.anx, obj.anx);
+                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.lineFoldingOnly, obj.lineFoldingOnly);
                             int num5 = num4;
                             if (num5 < 0)
                             {
@@ -356,7 +356,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRangeKind>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.any, obj.any);
+                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRangeKind>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.foldingRangeKind, obj.foldingRangeKind);
                                     int num7 = num6;
                                     if (num7 < 0)
                                     {
@@ -370,9 +370,9 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            // anz is a nested record and is compared structurally,
+                                            // foldingRange is a nested record and is compared structurally,
                                             // field by field.
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRange>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.anz, obj.anz);
+                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRange>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.foldingRange, obj.foldingRange);
                                             int num9 = num8;
                                             if (num9 < 0)
                                             {
@@ -405,7 +405,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int CompareFoldingRangeCapabilitiesWith(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilities objTemp, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.anv, objTemp.anv);
+            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dynamicRegistration, objTemp.dynamicRegistration);
             int num1 = num0;
             if (num1 < 0)
             {
@@ -419,7 +419,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(comp, @this.anw, objTemp.anw);
+                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(comp, @this.rangeLimit, objTemp.rangeLimit);
                     int num3 = num2;
                     if (num3 < 0)
                     {
@@ -433,7 +433,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.anx, objTemp.anx);
+                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.lineFoldingOnly, objTemp.lineFoldingOnly);
                             int num5 = num4;
                             if (num5 < 0)
                             {
@@ -447,7 +447,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRangeKind>>(comp, @this.any, objTemp.any);
+                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRangeKind>>(comp, @this.foldingRangeKind, objTemp.foldingRangeKind);
                                     int num7 = num6;
                                     if (num7 < 0)
                                     {
@@ -461,7 +461,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRange>>(comp, @this.anz, objTemp.anz);
+                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRange>>(comp, @this.foldingRange, objTemp.foldingRange);
                                             int num9 = num8;
                                             if (num9 < 0)
                                             {
@@ -489,12 +489,12 @@ namespace App.Capabilities
         }
 
         /// <summary>
-        /// Lexicographic order over aoc, aod, aoe, aof, aog, using the default GenericComparer. The
+        /// Lexicographic order over relatedInformation, tagSupport, versionSupport, codeDescriptionSupport, dataSupport, using the default GenericComparer. The
         /// first unequal field decides the result.
         /// </summary>
         internal static int ComparePublishDiagnosticsCapabilities(Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilities obj, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.aoc, obj.aoc);
+            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.relatedInformation, obj.relatedInformation);
             int num1 = num0;
             if (num1 < 0)
             {
@@ -510,7 +510,7 @@ namespace App.Capabilities
                 {
                     // The tag-support record is compared structurally, so two distinct instances
                     // with equal contents give 0.
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilitiesTagSupport>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.aod, obj.aod);
+                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilitiesTagSupport>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.tagSupport, obj.tagSupport);
                     int num3 = num2;
                     if (num3 < 0)
                     {
@@ -524,7 +524,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.aoe, obj.aoe);
+                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.versionSupport, obj.versionSupport);
                             int num5 = num4;
                             if (num5 < 0)
                             {
@@ -538,7 +538,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.aof, obj.aof);
+                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.codeDescriptionSupport, obj.codeDescriptionSupport);
                                     int num7 = num6;
                                     if (num7 < 0)
                                     {
@@ -552,7 +552,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.aog, obj.aog);
+                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.dataSupport, obj.dataSupport);
                                             int num9 = num8;
                                             if (num9 < 0)
                                             {
@@ -585,7 +585,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int ComparePublishDiagnosticsCapabilitiesWith(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilities objTemp, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.aoc, objTemp.aoc);
+            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.relatedInformation, objTemp.relatedInformation);
             int num1 = num0;
             if (num1 < 0)
             {
@@ -599,7 +599,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilitiesTagSupport>>(comp, @this.aod, objTemp.aod);
+                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilitiesTagSupport>>(comp, @this.tagSupport, objTemp.tagSupport);
                     int num3 = num2;
                     if (num3 < 0)
                     {
@@ -613,7 +613,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.aoe, objTemp.aoe);
+                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.versionSupport, objTemp.versionSupport);
                             int num5 = num4;
                             if (num5 < 0)
                             {
@@ -627,7 +627,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.aof, objTemp.aof);
+                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.codeDescriptionSupport, objTemp.codeDescriptionSupport);
                                     int num7 = num6;
                                     if (num7 < 0)
                                     {
@@ -641,7 +641,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.aog, objTemp.aog);
+                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dataSupport, objTemp.dataSupport);
                                             int num9 = num8;
                                             if (num9 < 0)
                                             {
@@ -669,38 +669,38 @@ namespace App.Capabilities
         }
 
         /// <summary>
-        /// Equality short-circuits on the first differing field, in the order lo through lx. Every
+        /// Equality short-circuits on the first differing field, in the order workDoneToken through workspaceFolders. Every
         /// field must match for true.
         /// </summary>
         internal static bool EqualsInitializeParams(Sylaren.LanguageServerProtocol.Types.InitializeParams @this, Sylaren.LanguageServerProtocol.Types.InitializeParams obj, Microsoft.FSharp.Core.Unit unitVar)
         {
             // ER equality treats two None values as equal, and compares Some contents
             // structurally.
-            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<int, string>>>(@this.lo, obj.lo))
+            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<int, string>>>(@this.workDoneToken, obj.workDoneToken))
             {
-                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<int>>(@this.lp, obj.lp))
+                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<int>>(@this.processId, obj.processId))
                 {
-                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types._InitializeParamsClientInfo>>(@this.lq, obj.lq))
+                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types._InitializeParamsClientInfo>>(@this.clientInfo, obj.clientInfo))
                     {
-                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.lr, obj.lr))
+                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.locale, obj.locale))
                         {
-                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.ls, obj.ls))
+                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.rootPath, obj.rootPath))
                             {
-                                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.lt, obj.lt))
+                                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.rootUri, obj.rootUri))
                                 {
-                                    // lu is compared through its own Equals rather than the
+                                    // capabilities is compared through its own Equals rather than the
                                     // generic helper.
-                                    if (@this.lu.Equals(obj.lu))
+                                    if (@this.capabilities.Equals(obj.capabilities))
                                     {
-                                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(@this.lv, obj.lv))
+                                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(@this.initializationOptions, obj.initializationOptions))
                                         {
-                                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.TraceValues>>(@this.lw, obj.lw))
+                                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.TraceValues>>(@this.trace, obj.trace))
                                             {
                                                 // F# generic equality compares arrays element by
                                                 // element. Two distinct WorkspaceFolder arrays with
                                                 // equal contents are therefore equal, and a
                                                 // difference in length alone makes them unequal.
-                                                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.WorkspaceFolder[]>>(@this.lx, obj.lx);
+                                                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.WorkspaceFolder[]>>(@this.workspaceFolders, obj.workspaceFolders);
                                             }
                                             else
                                             {
@@ -749,34 +749,34 @@ namespace App.Capabilities
         }
 
         /// <summary>
-        /// Covers the CompletionItem fields from nu to od. EqualsCompletionItem calls it only after
+        /// Covers the CompletionItem fields from filterText to data. EqualsCompletionItem calls it only after
         /// the earlier fields have matched, so it is not a full equality on its own.
         /// </summary>
         internal static bool EqualsCompletionItemDetails(Sylaren.LanguageServerProtocol.Types.CompletionItem @this, Sylaren.LanguageServerProtocol.Types.CompletionItem obj, Microsoft.FSharp.Core.Unit unitVar)
         {
-            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.nu, obj.nu))
+            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.filterText, obj.filterText))
             {
-                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.nv, obj.nv))
+                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.insertText, obj.insertText))
                 {
-                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.InsertTextFormat>>(@this.nw, obj.nw))
+                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.InsertTextFormat>>(@this.insertTextFormat, obj.insertTextFormat))
                     {
-                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.InsertTextMode>>(@this.nx, obj.nx))
+                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.InsertTextMode>>(@this.insertTextMode, obj.insertTextMode))
                         {
-                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<Sylaren.LanguageServerProtocol.Types.TextEdit, Sylaren.LanguageServerProtocol.Types.InsertReplaceEdit>>>(@this.ny, obj.ny))
+                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<Sylaren.LanguageServerProtocol.Types.TextEdit, Sylaren.LanguageServerProtocol.Types.InsertReplaceEdit>>>(@this.textEdit, obj.textEdit))
                             {
-                                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.nz, obj.nz))
+                                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.textEditText, obj.textEditText))
                                 {
                                     // TextEdit and string arrays are compared element by element,
                                     // and order matters.
-                                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.TextEdit[]>>(@this.oa, obj.oa))
+                                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.TextEdit[]>>(@this.additionalTextEdits, obj.additionalTextEdits))
                                     {
-                                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string[]>>(@this.ob, obj.ob))
+                                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string[]>>(@this.commitCharacters, obj.commitCharacters))
                                         {
-                                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Command>>(@this.oc, obj.oc))
+                                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Command>>(@this.command, obj.command))
                                             {
                                                 // The LSPAny payload is compared structurally as the
                                                 // last field.
-                                                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(@this.od, obj.od);
+                                                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(@this.data, obj.data);
                                             }
                                             else
                                             {
@@ -826,28 +826,28 @@ namespace App.Capabilities
 
         /// <summary>
         /// Full structural equality for a completion item. The label is checked first, then the
-        /// fields nm to nt, and then the rest through EqualsCompletionItemDetails.
+        /// fields labelDetails to sortText, and then the rest through EqualsCompletionItemDetails.
         /// </summary>
         internal static bool EqualsCompletionItem(Sylaren.LanguageServerProtocol.Types.CompletionItem @this, Sylaren.LanguageServerProtocol.Types.CompletionItem obj, Microsoft.FSharp.Core.Unit unitVar)
         {
             // The static string.Equals accepts null on either side and compares ordinally.
-            if (string.Equals(@this.nl, obj.nl))
+            if (string.Equals(@this.label, obj.label))
             {
-                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CompletionItemLabelDetails>>(@this.nm, obj.nm))
+                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CompletionItemLabelDetails>>(@this.labelDetails, obj.labelDetails))
                 {
-                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CompletionItemKind>>(@this.nn, obj.nn))
+                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CompletionItemKind>>(@this.kind, obj.kind))
                     {
-                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CompletionItemTag[]>>(@this.no, obj.no))
+                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CompletionItemTag[]>>(@this.tags, obj.tags))
                         {
-                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.np, obj.np))
+                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.detail, obj.detail))
                             {
-                                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<string, Sylaren.LanguageServerProtocol.Types.MarkupContent>>>(@this.nq, obj.nq))
+                                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<string, Sylaren.LanguageServerProtocol.Types.MarkupContent>>>(@this.documentation, obj.documentation))
                                 {
-                                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(@this.nr, obj.nr))
+                                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(@this.deprecated, obj.deprecated))
                                     {
-                                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(@this.ns, obj.ns))
+                                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(@this.preselect, obj.preselect))
                                         {
-                                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.nt, obj.nt))
+                                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.sortText, obj.sortText))
                                             {
                                                 // The unit argument is not read by the callee, so
                                                 // null is passed.
@@ -900,32 +900,32 @@ namespace App.Capabilities
         }
 
         /// <summary>
-        /// A null obj always yields false. Otherwise the fields aaf to aan must all match.
+        /// A null obj always yields false. Otherwise the fields workDoneToken to trace must all match.
         /// </summary>
         internal static bool EqualsInternalInitializeParams(Sylaren.LanguageServerProtocol.Types._InitializeParams @this, Sylaren.LanguageServerProtocol.Types._InitializeParams obj, Microsoft.FSharp.Core.Unit unitVar)
         {
             if (obj != null)
             {
-                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<int, string>>>(@this.aaf, obj.aaf))
+                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<int, string>>>(@this.workDoneToken, obj.workDoneToken))
                 {
-                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<int>>(@this.aag, obj.aag))
+                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<int>>(@this.processId, obj.processId))
                     {
-                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types._InitializeParamsClientInfo>>(@this.aah, obj.aah))
+                        if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types._InitializeParamsClientInfo>>(@this.clientInfo, obj.clientInfo))
                         {
-                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.aai, obj.aai))
+                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.locale, obj.locale))
                             {
-                                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.aaj, obj.aaj))
+                                if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.rootPath, obj.rootPath))
                                 {
-                                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.aak, obj.aak))
+                                    if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(@this.rootUri, obj.rootUri))
                                     {
-                                        // aal is compared through its own Equals.
-                                        if (@this.aal.Equals(obj.aal))
+                                        // capabilities is compared through its own Equals.
+                                        if (@this.capabilities.Equals(obj.capabilities))
                                         {
-                                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(@this.aam, obj.aam))
+                                            if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(@this.initializationOptions, obj.initializationOptions))
                                             {
                                                 // The last field decides the result once all the
                                                 // earlier fields have matched.
-                                                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.TraceValues>>(@this.aan, obj.aan);
+                                                return Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.TraceValues>>(@this.trace, obj.trace);
                                             }
                                             else
                                             {

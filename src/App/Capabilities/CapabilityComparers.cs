@@ -14,15 +14,15 @@ namespace App.Capabilities
     internal static partial class CapabilityComparers
     {
         /// <summary>
-        /// Orders two symbols field by field: qw, then qx, qy, qz and finally ra. The first field
+        /// Orders two symbols field by field: tags, then deprecated, range, selectionRange and finally children. The first field
         /// that differs decides the result, so changing this order changes how symbol lists sort.
-        /// qt, qu and qv take no part in this ordering.
+        /// name, detail and kind take no part in this ordering.
         /// </summary>
         internal static int CompareDocumentSymbols(Sylaren.LanguageServerProtocol.Types.DocumentSymbol @this, Sylaren.LanguageServerProtocol.Types.DocumentSymbol obj, Microsoft.FSharp.Core.Unit unitVar0)
         {
             // Optional values use F# option ordering, where None sorts before Some. Some arrays
             // are then compared element by element through the generic comparer.
-            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.SymbolTag[]>>(LanguagePrimitives.GenericComparer, @this.qw, obj.qw);
+            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.SymbolTag[]>>(LanguagePrimitives.GenericComparer, @this.tags, obj.tags);
             int result;
             if (num < 0)
             {
@@ -36,7 +36,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<bool>>(LanguagePrimitives.GenericComparer, @this.qx, obj.qx);
+                    int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<bool>>(LanguagePrimitives.GenericComparer, @this.deprecated, obj.deprecated);
                     if (num2 < 0)
                     {
                         result = num2;
@@ -49,9 +49,9 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            // qy and qz go through their own structural CompareTo, so nested
+                            // range and selectionRange go through their own structural CompareTo, so nested
                             // fields are ordered by the same generic comparer.
-                            int num3 = @this.qy.CompareTo(obj.qy, LanguagePrimitives.GenericComparer);
+                            int num3 = @this.range.CompareTo(obj.range, LanguagePrimitives.GenericComparer);
                             if (num3 < 0)
                             {
                                 result = num3;
@@ -64,7 +64,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num4 = @this.qz.CompareTo(obj.qz, LanguagePrimitives.GenericComparer);
+                                    int num4 = @this.selectionRange.CompareTo(obj.selectionRange, LanguagePrimitives.GenericComparer);
                                     if (num4 < 0)
                                     {
                                         result = num4;
@@ -80,7 +80,7 @@ namespace App.Capabilities
                                             // Child symbols come last and are compared
                                             // recursively, so a deep outline is only walked when
                                             // every earlier field ties.
-                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<DocumentSymbol[]>>(LanguagePrimitives.GenericComparer, @this.ra, obj.ra);
+                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<DocumentSymbol[]>>(LanguagePrimitives.GenericComparer, @this.children, obj.children);
                                         }
                                     }
                                 }
@@ -99,7 +99,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int CompareDocumentSymbolsWithComparer(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.DocumentSymbol @this, Sylaren.LanguageServerProtocol.Types.DocumentSymbol objTemp, Microsoft.FSharp.Core.Unit unitVar0)
         {
-            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.SymbolTag[]>>(comp, @this.qw, objTemp.qw);
+            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.SymbolTag[]>>(comp, @this.tags, objTemp.tags);
             int result;
             if (num < 0)
             {
@@ -113,7 +113,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<bool>>(comp, @this.qx, objTemp.qx);
+                    int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<bool>>(comp, @this.deprecated, objTemp.deprecated);
                     if (num2 < 0)
                     {
                         result = num2;
@@ -126,7 +126,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num3 = @this.qy.CompareTo(objTemp.qy, comp);
+                            int num3 = @this.range.CompareTo(objTemp.range, comp);
                             if (num3 < 0)
                             {
                                 result = num3;
@@ -139,7 +139,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num4 = @this.qz.CompareTo(objTemp.qz, comp);
+                                    int num4 = @this.selectionRange.CompareTo(objTemp.selectionRange, comp);
                                     if (num4 < 0)
                                     {
                                         result = num4;
@@ -152,7 +152,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<DocumentSymbol[]>>(comp, @this.ra, objTemp.ra);
+                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<DocumentSymbol[]>>(comp, @this.children, objTemp.children);
                                         }
                                     }
                                 }
@@ -165,73 +165,73 @@ namespace App.Capabilities
         }
         /// <summary>
         /// Folds each field into a running value: num = C + h + (num &lt;&lt; 6) + (num &gt;&gt;
-        /// 2). C is the same constant at every step. Fields are folded from ra back to qt, so qt is
+        /// 2). C is the same constant at every step. Fields are folded from children back to name, so name is
         /// mixed in last.
         /// </summary>
         internal static int GetDocumentSymbolHashCode(System.Collections.IEqualityComparer comp, Sylaren.LanguageServerProtocol.Types.DocumentSymbol @this, Microsoft.FSharp.Core.Unit unitVar0)
         {
             int num = 0;
             // Worked example of the first step: num starts at 0, so both shift terms are 0 and num
-            // becomes C + hash(ra). From the second step on, earlier fields feed in through the
+            // becomes C + hash(children). From the second step on, earlier fields feed in through the
             // shifts.
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbol[]>>(comp, @this.ra) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbol[]>>(comp, @this.children) + ((num << 6) + (num >> 2)));
             // Arithmetic is unchecked, so the sum wraps around on overflow instead of throwing.
             // The result is still deterministic for equal inputs.
-            num = -1640531527 + (@this.qz.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (@this.qy.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.qx) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<SymbolTag[]>>(comp, @this.qw) + ((num << 6) + (num >> 2)));
-            // The qv enum is mixed in as its underlying integer value.
-            num = -1640531527 + (((int) @this.qv) + ((num << 6) + (num >> 2)));
-            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.qu) + ((num << 6) + (num >> 2))));
-            // A null qt adds 0 rather than throwing, so symbols without a name can still be
+            num = -1640531527 + (@this.selectionRange.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (@this.range.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.deprecated) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<SymbolTag[]>>(comp, @this.tags) + ((num << 6) + (num >> 2)));
+            // The kind enum is mixed in as its underlying integer value.
+            num = -1640531527 + (((int) @this.kind) + ((num << 6) + (num >> 2)));
+            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.detail) + ((num << 6) + (num >> 2))));
+            // A null name adds 0 rather than throwing, so symbols without a name can still be
             // hashed.
-            int num2 = (-1640531527 + ((!((object) @this.qt != null) ? 0 : ((object)@this.qt).GetHashCode()) + ((num << 6) + (num >> 2))));
+            int num2 = (-1640531527 + ((!((object) @this.name != null) ? 0 : ((object)@this.name).GetHashCode()) + ((num << 6) + (num >> 2))));
             num = num2;
             return num;
         }
         /// <summary>
-        /// Two symbols are equal only if all eight fields match, tested from qt to ra. The first
+        /// Two symbols are equal only if all eight fields match, tested from name to children. The first
         /// mismatch returns false without looking at the rest.
         /// </summary>
         internal static bool DocumentSymbolEquals(Sylaren.LanguageServerProtocol.Types.DocumentSymbol @this, Sylaren.LanguageServerProtocol.Types.DocumentSymbol obj, System.Collections.IEqualityComparer comp, Microsoft.FSharp.Core.Unit unitVar0)
         {
             bool result;
             // string.Equals is ordinal and case-sensitive, and it treats two null names as equal.
-            if (string.Equals(@this.qt, obj.qt))
+            if (string.Equals(@this.name, obj.name))
             {
-                if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.qu, obj.qu))
+                if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.detail, obj.detail))
                 {
                     result = false;
                 }
                 else
                 {
-                    // qv is compared by value directly, without going through comp.
-                    if (@this.qv != obj.qv)
+                    // kind is compared by value directly, without going through comp.
+                    if (@this.kind != obj.kind)
                     {
                         result = false;
                     }
                     else
                     {
-                        if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.SymbolTag[]>>(comp, @this.qw, obj.qw))
+                        if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.SymbolTag[]>>(comp, @this.tags, obj.tags))
                         {
                             result = false;
                         }
                         else
                         {
-                            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.qx, obj.qx))
+                            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.deprecated, obj.deprecated))
                             {
                                 result = false;
                             }
                             else
                             {
-                                if (!@this.qy.Equals(obj.qy, comp))
+                                if (!@this.range.Equals(obj.range, comp))
                                 {
                                     result = false;
                                 }
                                 else
                                 {
-                                    if (!@this.qz.Equals(obj.qz, comp))
+                                    if (!@this.selectionRange.Equals(obj.selectionRange, comp))
                                     {
                                         result = false;
                                     }
@@ -239,7 +239,7 @@ namespace App.Capabilities
                                     {
                                         // Child arrays are compared element by element, recursing
                                         // into nested symbols.
-                                        result = LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbol[]>>(comp, @this.ra, obj.ra);
+                                        result = LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbol[]>>(comp, @this.children, obj.children);
                                     }
                                 }
                             }
@@ -254,66 +254,66 @@ namespace App.Capabilities
             return result;
         }
         /// <summary>
-        /// Uses the same fold as the symbol hash, here running from ru back to rn. A null rn adds
+        /// Uses the same fold as the symbol hash, here running from data back to title. A null title adds
         /// 0.
         /// </summary>
         internal static int GetCodeActionHashCode(System.Collections.IEqualityComparer comp, Sylaren.LanguageServerProtocol.Types.CodeAction @this, Microsoft.FSharp.Core.Unit unitVar0)
         {
             int num = 0;
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(comp, @this.ru) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Command>>(comp, @this.rt) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.WorkspaceEdit>>(comp, @this.rs) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionDisabled>>(comp, @this.rr) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.rq) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Diagnostic[]>>(comp, @this.rp) + ((num << 6) + (num >> 2)));
-            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.ro) + ((num << 6) + (num >> 2))));
-            // rn is hashed with string.GetHashCode. That hash can vary between processes, so this
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(comp, @this.data) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Command>>(comp, @this.command) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.WorkspaceEdit>>(comp, @this.edit) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionDisabled>>(comp, @this.disabled) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.isPreferred) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Diagnostic[]>>(comp, @this.diagnostics) + ((num << 6) + (num >> 2)));
+            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.kind) + ((num << 6) + (num >> 2))));
+            // title is hashed with string.GetHashCode. That hash can vary between processes, so this
             // value is suited only to in-memory lookups.
-            int num2 = (-1640531527 + ((!((object) @this.rn != null) ? 0 : ((object)@this.rn).GetHashCode()) + ((num << 6) + (num >> 2))));
+            int num2 = (-1640531527 + ((!((object) @this.title != null) ? 0 : ((object)@this.title).GetHashCode()) + ((num << 6) + (num >> 2))));
             num = num2;
             return num;
         }
         /// <summary>
-        /// Code actions are equal only when rn, ro, rp, rq, rr, rs, rt and ru all match, checked in
-        /// that order. The cheap string test on rn runs first.
+        /// Code actions are equal only when title, kind, diagnostics, isPreferred, disabled, edit, command and data all match, checked in
+        /// that order. The cheap string test on title runs first.
         /// </summary>
         internal static bool CodeActionEquals(Sylaren.LanguageServerProtocol.Types.CodeAction @this, Sylaren.LanguageServerProtocol.Types.CodeAction obj, System.Collections.IEqualityComparer comp, Microsoft.FSharp.Core.Unit unitVar0)
         {
             bool result;
-            // Ordinal comparison: two null values of rn compare as equal.
-            if (string.Equals(@this.rn, obj.rn))
+            // Ordinal comparison: two null values of title compare as equal.
+            if (string.Equals(@this.title, obj.title))
             {
-                if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.ro, obj.ro))
+                if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.kind, obj.kind))
                 {
                     result = false;
                 }
                 else
                 {
-                    if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Diagnostic[]>>(comp, @this.rp, obj.rp))
+                    if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Diagnostic[]>>(comp, @this.diagnostics, obj.diagnostics))
                     {
                         result = false;
                     }
                     else
                     {
-                        if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.rq, obj.rq))
+                        if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.isPreferred, obj.isPreferred))
                         {
                             result = false;
                         }
                         else
                         {
-                            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionDisabled>>(comp, @this.rr, obj.rr))
+                            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionDisabled>>(comp, @this.disabled, obj.disabled))
                             {
                                 result = false;
                             }
                             else
                             {
-                                if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.WorkspaceEdit>>(comp, @this.rs, obj.rs))
+                                if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.WorkspaceEdit>>(comp, @this.edit, obj.edit))
                                 {
                                     result = false;
                                 }
                                 else
                                 {
-                                    if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Command>>(comp, @this.rt, obj.rt))
+                                    if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.Command>>(comp, @this.command, obj.command))
                                     {
                                         result = false;
                                     }
@@ -321,7 +321,7 @@ namespace App.Capabilities
                                     {
                                         // The final LSPAny payload is compared structurally
                                         // through comp.
-                                        result = LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(comp, @this.ru, obj.ru);
+                                        result = LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.LSPAny>>(comp, @this.data, obj.data);
                                     }
                                 }
                             }
@@ -343,7 +343,7 @@ namespace App.Capabilities
             {
                 // The optional id (an int or a string) is ordered first. With F# union ordering,
                 // the int case sorts before the string case.
-                int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<int, string>>>(LanguagePrimitives.GenericComparer, @this.tj, obj.tj);
+                int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<int, string>>>(LanguagePrimitives.GenericComparer, @this.workDoneToken, obj.workDoneToken);
                 if (num < 0)
                 {
                     result = num;
@@ -356,7 +356,7 @@ namespace App.Capabilities
                     }
                     else
                     {
-                        int num2 = @this.tk.CompareTo(obj.tk, LanguagePrimitives.GenericComparer);
+                        int num2 = @this.textDocument.CompareTo(obj.textDocument, LanguagePrimitives.GenericComparer);
                         if (num2 < 0)
                         {
                             result = num2;
@@ -369,7 +369,7 @@ namespace App.Capabilities
                             }
                             else
                             {
-                                int num3 = @this.tl.CompareTo(obj.tl, LanguagePrimitives.GenericComparer);
+                                int num3 = @this.range.CompareTo(obj.range, LanguagePrimitives.GenericComparer);
                                 if (num3 < 0)
                                 {
                                     result = num3;
@@ -384,7 +384,7 @@ namespace App.Capabilities
                                     {
                                         // The last field's result is returned as is, so ties on
                                         // every field give 0.
-                                        int num4 = @this.tm.CompareTo(obj.tm, LanguagePrimitives.GenericComparer);
+                                        int num4 = @this.options.CompareTo(obj.options, LanguagePrimitives.GenericComparer);
                                         result = num4;
                                     }
                                 }
@@ -408,7 +408,7 @@ namespace App.Capabilities
             int result;
             if ((Sylaren.LanguageServerProtocol.Types.DocumentRangeFormattingParams) obj != null)
             {
-                int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<int, string>>>(comp, @this.tj, objTemp.tj);
+                int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.U2<int, string>>>(comp, @this.workDoneToken, objTemp.workDoneToken);
                 if (num < 0)
                 {
                     result = num;
@@ -421,7 +421,7 @@ namespace App.Capabilities
                     }
                     else
                     {
-                        int num2 = @this.tk.CompareTo(objTemp.tk, comp);
+                        int num2 = @this.textDocument.CompareTo(objTemp.textDocument, comp);
                         if (num2 < 0)
                         {
                             result = num2;
@@ -434,7 +434,7 @@ namespace App.Capabilities
                             }
                             else
                             {
-                                int num3 = @this.tl.CompareTo(objTemp.tl, comp);
+                                int num3 = @this.range.CompareTo(objTemp.range, comp);
                                 if (num3 < 0)
                                 {
                                     result = num3;
@@ -447,7 +447,7 @@ namespace App.Capabilities
                                     }
                                     else
                                     {
-                                        int num4 = @this.tm.CompareTo(objTemp.tm, comp);
+                                        int num4 = @this.options.CompareTo(objTemp.options, comp);
                                         result = num4;
                                     }
                                 }
@@ -463,15 +463,15 @@ namespace App.Capabilities
             return result;
         }
         /// <summary>
-        /// A null obj sorts first, so this returns 1. Otherwise the order is tq, tr, ts and then
-        /// tt.
+        /// A null obj sorts first, so this returns 1. Otherwise the order is textDocument, position, ch and then
+        /// options.
         /// </summary>
         internal static int CompareDocumentOnTypeFormattingParams(Sylaren.LanguageServerProtocol.Types.DocumentOnTypeFormattingParams @this, Sylaren.LanguageServerProtocol.Types.DocumentOnTypeFormattingParams obj, Microsoft.FSharp.Core.Unit unitVar0)
         {
             int result;
             if (obj != null)
             {
-                int num = @this.tq.CompareTo(obj.tq, LanguagePrimitives.GenericComparer);
+                int num = @this.textDocument.CompareTo(obj.textDocument, LanguagePrimitives.GenericComparer);
                 if (num < 0)
                 {
                     result = num;
@@ -484,7 +484,7 @@ namespace App.Capabilities
                     }
                     else
                     {
-                        int num2 = @this.tr.CompareTo(obj.tr, LanguagePrimitives.GenericComparer);
+                        int num2 = @this.position.CompareTo(obj.position, LanguagePrimitives.GenericComparer);
                         if (num2 < 0)
                         {
                             result = num2;
@@ -497,9 +497,9 @@ namespace App.Capabilities
                             }
                             else
                             {
-                                // ts is compared ordinally by UTF-16 code unit, so the order does
-                                // not depend on culture. A null ts sorts before any string.
-                                int num3 = string.CompareOrdinal(@this.ts, obj.ts);
+                                // ch is compared ordinally by UTF-16 code unit, so the order does
+                                // not depend on culture. A null ch sorts before any string.
+                                int num3 = string.CompareOrdinal(@this.ch, obj.ch);
                                 if (num3 < 0)
                                 {
                                     result = num3;
@@ -512,7 +512,7 @@ namespace App.Capabilities
                                     }
                                     else
                                     {
-                                        int num4 = @this.tt.CompareTo(obj.tt, LanguagePrimitives.GenericComparer);
+                                        int num4 = @this.options.CompareTo(obj.options, LanguagePrimitives.GenericComparer);
                                         result = num4;
                                     }
                                 }
@@ -528,13 +528,13 @@ namespace App.Capabilities
             return result;
         }
         /// <summary>
-        /// Orders progress-begin notices by us, ut, uu, uv and uw, with the first difference
+        /// Orders progress-begin notices by kind, title, cancellable, message and percentage, with the first difference
         /// deciding. There is no null check on either record.
         /// </summary>
         internal static int CompareWorkDoneProgressBegin(Sylaren.LanguageServerProtocol.Types.WorkDoneProgressBegin @this, Sylaren.LanguageServerProtocol.Types.WorkDoneProgressBegin obj, Microsoft.FSharp.Core.Unit unitVar0)
         {
             // Ordinal compare: "B" sorts before "a" because 0x42 is less than 0x61.
-            int num = string.CompareOrdinal(@this.us, obj.us);
+            int num = string.CompareOrdinal(@this.kind, obj.kind);
             int result;
             if (num < 0)
             {
@@ -548,7 +548,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = string.CompareOrdinal(@this.ut, obj.ut);
+                    int num2 = string.CompareOrdinal(@this.title, obj.title);
                     if (num2 < 0)
                     {
                         result = num2;
@@ -561,7 +561,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num3 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(LanguagePrimitives.GenericComparer, @this.uu, obj.uu);
+                            int num3 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(LanguagePrimitives.GenericComparer, @this.cancellable, obj.cancellable);
                             if (num3 < 0)
                             {
                                 result = num3;
@@ -574,7 +574,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num4 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(LanguagePrimitives.GenericComparer, @this.uv, obj.uv);
+                                    int num4 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(LanguagePrimitives.GenericComparer, @this.message, obj.message);
                                     if (num4 < 0)
                                     {
                                         result = num4;
@@ -589,7 +589,7 @@ namespace App.Capabilities
                                         {
                                             // For the optional uint, None sorts before Some, and
                                             // Some values then compare numerically as unsigned.
-                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(LanguagePrimitives.GenericComparer, @this.uw, obj.uw);
+                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(LanguagePrimitives.GenericComparer, @this.percentage, obj.percentage);
                                         }
                                     }
                                 }
@@ -602,12 +602,12 @@ namespace App.Capabilities
         }
 
         /// <summary>
-        /// Same field order as CompareWorkDoneProgressBegin. The strings us and ut always compare
+        /// Same field order as CompareWorkDoneProgressBegin. The strings kind and title always compare
         /// ordinally and ignore comp; only the option fields use it.
         /// </summary>
         internal static int CompareWorkDoneProgressBeginWithComparer(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.WorkDoneProgressBegin @this, Sylaren.LanguageServerProtocol.Types.WorkDoneProgressBegin objTemp, Microsoft.FSharp.Core.Unit unitVar0)
         {
-            int num = string.CompareOrdinal(@this.us, objTemp.us);
+            int num = string.CompareOrdinal(@this.kind, objTemp.kind);
             int result;
             if (num < 0)
             {
@@ -621,7 +621,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = string.CompareOrdinal(@this.ut, objTemp.ut);
+                    int num2 = string.CompareOrdinal(@this.title, objTemp.title);
                     if (num2 < 0)
                     {
                         result = num2;
@@ -634,7 +634,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num3 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.uu, objTemp.uu);
+                            int num3 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.cancellable, objTemp.cancellable);
                             if (num3 < 0)
                             {
                                 result = num3;
@@ -647,7 +647,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num4 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.uv, objTemp.uv);
+                                    int num4 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.message, objTemp.message);
                                     if (num4 < 0)
                                     {
                                         result = num4;
@@ -660,7 +660,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(comp, @this.uw, objTemp.uw);
+                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(comp, @this.percentage, objTemp.percentage);
                                         }
                                     }
                                 }
@@ -672,11 +672,11 @@ namespace App.Capabilities
             return result;
         }
         /// <summary>
-        /// Orders renames by xb, xc, xd, xe and then xf. xb, xd and xe are compared ordinally.
+        /// Orders renames by kind, annotationId, oldUri, newUri and then options. kind, oldUri and newUri are compared ordinally.
         /// </summary>
         internal static int CompareRenameFiles(Sylaren.LanguageServerProtocol.Types.RenameFile @this, Sylaren.LanguageServerProtocol.Types.RenameFile obj, Microsoft.FSharp.Core.Unit unitVar0)
         {
-            int num = string.CompareOrdinal(@this.xb, obj.xb);
+            int num = string.CompareOrdinal(@this.kind, obj.kind);
             int result;
             if (num < 0)
             {
@@ -690,8 +690,8 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    // The optional xc has None sorting before any Some.
-                    int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(LanguagePrimitives.GenericComparer, @this.xc, obj.xc);
+                    // The optional annotationId has None sorting before any Some.
+                    int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(LanguagePrimitives.GenericComparer, @this.annotationId, obj.annotationId);
                     if (num2 < 0)
                     {
                         result = num2;
@@ -704,7 +704,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num3 = string.CompareOrdinal(@this.xd, obj.xd);
+                            int num3 = string.CompareOrdinal(@this.oldUri, obj.oldUri);
                             if (num3 < 0)
                             {
                                 result = num3;
@@ -717,7 +717,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num4 = string.CompareOrdinal(@this.xe, obj.xe);
+                                    int num4 = string.CompareOrdinal(@this.newUri, obj.newUri);
                                     if (num4 < 0)
                                     {
                                         result = num4;
@@ -732,7 +732,7 @@ namespace App.Capabilities
                                         {
                                             // The options record is compared last, structurally,
                                             // with None first.
-                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<RenameFileOptions>>(LanguagePrimitives.GenericComparer, @this.xf, obj.xf);
+                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<RenameFileOptions>>(LanguagePrimitives.GenericComparer, @this.options, obj.options);
                                         }
                                     }
                                 }
@@ -750,7 +750,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int CompareRenameFilesWithComparer(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.RenameFile @this, Sylaren.LanguageServerProtocol.Types.RenameFile objTemp, Microsoft.FSharp.Core.Unit unitVar0)
         {
-            int num = string.CompareOrdinal(@this.xb, objTemp.xb);
+            int num = string.CompareOrdinal(@this.kind, objTemp.kind);
             int result;
             if (num < 0)
             {
@@ -764,7 +764,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.xc, objTemp.xc);
+                    int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.annotationId, objTemp.annotationId);
                     if (num2 < 0)
                     {
                         result = num2;
@@ -777,7 +777,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num3 = string.CompareOrdinal(@this.xd, objTemp.xd);
+                            int num3 = string.CompareOrdinal(@this.oldUri, objTemp.oldUri);
                             if (num3 < 0)
                             {
                                 result = num3;
@@ -790,7 +790,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num4 = string.CompareOrdinal(@this.xe, objTemp.xe);
+                                    int num4 = string.CompareOrdinal(@this.newUri, objTemp.newUri);
                                     if (num4 < 0)
                                     {
                                         result = num4;
@@ -803,7 +803,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<RenameFileOptions>>(comp, @this.xf, objTemp.xf);
+                                            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<RenameFileOptions>>(comp, @this.options, objTemp.options);
                                         }
                                     }
                                 }
@@ -815,76 +815,76 @@ namespace App.Capabilities
             return result;
         }
         /// <summary>
-        /// Folds the fields from aan back to aaf using the same shift-and-add step. There is no
+        /// Folds the fields from trace back to workDoneToken using the same shift-and-add step. There is no
         /// string field here that needs a separate null branch.
         /// </summary>
         internal static int GetInitializeParamsHashCode(System.Collections.IEqualityComparer comp, Sylaren.LanguageServerProtocol.Types._InitializeParams @this, Microsoft.FSharp.Core.Unit unitVar0)
         {
             int num = 0;
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<TraceValues>>(comp, @this.aan) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<LSPAny>>(comp, @this.aam) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (@this.aal.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.aak) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.aaj) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.aai) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<_InitializeParamsClientInfo>>(comp, @this.aah) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<int>>(comp, @this.aag) + ((num << 6) + (num >> 2)));
-            // aaf is folded in last, so it shifts every earlier field's contribution once more.
-            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<U2<int, string>>>(comp, @this.aaf) + ((num << 6) + (num >> 2))));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<TraceValues>>(comp, @this.trace) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<LSPAny>>(comp, @this.initializationOptions) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (@this.capabilities.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.rootUri) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.rootPath) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.locale) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<_InitializeParamsClientInfo>>(comp, @this.clientInfo) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<int>>(comp, @this.processId) + ((num << 6) + (num >> 2)));
+            // workDoneToken is folded in last, so it shifts every earlier field's contribution once more.
+            num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<U2<int, string>>>(comp, @this.workDoneToken) + ((num << 6) + (num >> 2))));
             return num;
         }
         /// <summary>
-        /// Compares aag through aan in order and returns false at the first mismatch. aaf is not
+        /// Compares processId through trace in order and returns false at the first mismatch. workDoneToken is not
         /// part of this check.
         /// </summary>
         internal static bool InitializeParamsEquals(Sylaren.LanguageServerProtocol.Types._InitializeParams @this, Sylaren.LanguageServerProtocol.Types._InitializeParams obj, System.Collections.IEqualityComparer comp, Microsoft.FSharp.Core.Unit unitVar0)
         {
             bool result;
-            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<int>>(comp, @this.aag, obj.aag))
+            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<int>>(comp, @this.processId, obj.processId))
             {
                 result = false;
             }
             else
             {
-                if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<_InitializeParamsClientInfo>>(comp, @this.aah, obj.aah))
+                if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<_InitializeParamsClientInfo>>(comp, @this.clientInfo, obj.clientInfo))
                 {
                     result = false;
                 }
                 else
                 {
-                    if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.aai, obj.aai))
+                    if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.locale, obj.locale))
                     {
                         result = false;
                     }
                     else
                     {
-                        if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.aaj, obj.aaj))
+                        if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.rootPath, obj.rootPath))
                         {
                             result = false;
                         }
                         else
                         {
-                            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.aak, obj.aak))
+                            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.rootUri, obj.rootUri))
                             {
                                 result = false;
                             }
                             else
                             {
-                                // aal is compared through its own structural Equals with the same
+                                // capabilities is compared through its own structural Equals with the same
                                 // comparer.
-                                if (!@this.aal.Equals(obj.aal, comp))
+                                if (!@this.capabilities.Equals(obj.capabilities, comp))
                                 {
                                     result = false;
                                 }
                                 else
                                 {
-                                    if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<LSPAny>>(comp, @this.aam, obj.aam))
+                                    if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<LSPAny>>(comp, @this.initializationOptions, obj.initializationOptions))
                                     {
                                         result = false;
                                     }
                                     else
                                     {
-                                        result = LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<TraceValues>>(comp, @this.aan, obj.aan);
+                                        result = LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<TraceValues>>(comp, @this.trace, obj.trace);
                                     }
                                 }
                             }

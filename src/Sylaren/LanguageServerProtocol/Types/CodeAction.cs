@@ -8,25 +8,25 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class CodeAction : IStructuralEquatable
     {
-        internal readonly string rn;
-        internal readonly FSharpOption<string> ro;
-        internal readonly FSharpOption<Diagnostic[]> rp;
-        internal readonly FSharpOption<bool> rq;
-        internal readonly FSharpOption<CodeActionDisabled> rr;
-        internal readonly FSharpOption<WorkspaceEdit> rs;
-        internal readonly FSharpOption<Command> rt;
-        internal readonly FSharpOption<LSPAny> ru;
+        internal readonly string title;
+        internal readonly FSharpOption<string> kind;
+        internal readonly FSharpOption<Diagnostic[]> diagnostics;
+        internal readonly FSharpOption<bool> isPreferred;
+        internal readonly FSharpOption<CodeActionDisabled> disabled;
+        internal readonly FSharpOption<WorkspaceEdit> edit;
+        internal readonly FSharpOption<Command> command;
+        internal readonly FSharpOption<LSPAny> data;
 
-        public CodeAction(string rn, FSharpOption<string> ro, FSharpOption<Diagnostic[]> rp, FSharpOption<bool> rq, FSharpOption<CodeActionDisabled> rr, FSharpOption<WorkspaceEdit> rs, FSharpOption<Command> rt, FSharpOption<LSPAny> ru)
+        public CodeAction(string title, FSharpOption<string> kind, FSharpOption<Diagnostic[]> diagnostics, FSharpOption<bool> isPreferred, FSharpOption<CodeActionDisabled> disabled, FSharpOption<WorkspaceEdit> edit, FSharpOption<Command> command, FSharpOption<LSPAny> data)
         {
-            this.rn = rn;
-            this.ro = ro;
-            this.rp = rp;
-            this.rq = rq;
-            this.rr = rr;
-            this.rs = rs;
-            this.rt = rt;
-            this.ru = ru;
+            this.title = title;
+            this.kind = kind;
+            this.diagnostics = diagnostics;
+            this.isPreferred = isPreferred;
+            this.disabled = disabled;
+            this.edit = edit;
+            this.command = command;
+            this.data = data;
         }
 
         public int GetHashCode(IEqualityComparer comp)

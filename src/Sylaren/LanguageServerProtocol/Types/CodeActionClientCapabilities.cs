@@ -8,23 +8,23 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class CodeActionClientCapabilities : IComparable<CodeActionClientCapabilities>, IComparable, IStructuralComparable
     {
-        internal readonly FSharpOption<bool> ana;
-        internal readonly FSharpOption<CodeActionClientCapabilitiesCodeActionLiteralSupport> anb;
-        internal readonly FSharpOption<bool> anc;
-        internal readonly FSharpOption<bool> ane;
-        internal readonly FSharpOption<bool> anf;
-        internal readonly FSharpOption<CodeActionClientCapabilitiesResolveSupport> ang;
-        internal readonly FSharpOption<bool> anh;
+        internal readonly FSharpOption<bool> dynamicRegistration;
+        internal readonly FSharpOption<CodeActionClientCapabilitiesCodeActionLiteralSupport> codeActionLiteralSupport;
+        internal readonly FSharpOption<bool> isPreferredSupport;
+        internal readonly FSharpOption<bool> disabledSupport;
+        internal readonly FSharpOption<bool> dataSupport;
+        internal readonly FSharpOption<CodeActionClientCapabilitiesResolveSupport> resolveSupport;
+        internal readonly FSharpOption<bool> honorsChangeAnnotations;
 
-        public CodeActionClientCapabilities(FSharpOption<bool> ana, FSharpOption<CodeActionClientCapabilitiesCodeActionLiteralSupport> anb, FSharpOption<bool> anc, FSharpOption<bool> ane, FSharpOption<bool> anf, FSharpOption<CodeActionClientCapabilitiesResolveSupport> ang, FSharpOption<bool> anh)
+        public CodeActionClientCapabilities(FSharpOption<bool> dynamicRegistration, FSharpOption<CodeActionClientCapabilitiesCodeActionLiteralSupport> codeActionLiteralSupport, FSharpOption<bool> isPreferredSupport, FSharpOption<bool> disabledSupport, FSharpOption<bool> dataSupport, FSharpOption<CodeActionClientCapabilitiesResolveSupport> resolveSupport, FSharpOption<bool> honorsChangeAnnotations)
         {
-            this.ana = ana;
-            this.anb = anb;
-            this.anc = anc;
-            this.ane = ane;
-            this.anf = anf;
-            this.ang = ang;
-            this.anh = anh;
+            this.dynamicRegistration = dynamicRegistration;
+            this.codeActionLiteralSupport = codeActionLiteralSupport;
+            this.isPreferredSupport = isPreferredSupport;
+            this.disabledSupport = disabledSupport;
+            this.dataSupport = dataSupport;
+            this.resolveSupport = resolveSupport;
+            this.honorsChangeAnnotations = honorsChangeAnnotations;
         }
 
         public int CompareTo(CodeActionClientCapabilities obj)
@@ -33,12 +33,12 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return 1;
             }
-            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, ana, obj.ana);
+            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, dynamicRegistration, obj.dynamicRegistration);
             if (num != 0)
             {
                 return num;
             }
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, anb, obj.anb);
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, codeActionLiteralSupport, obj.codeActionLiteralSupport);
             if (num != 0)
             {
                 return num;
@@ -58,12 +58,12 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return 1;
             }
-            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, ana, other.ana);
+            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, dynamicRegistration, other.dynamicRegistration);
             if (num != 0)
             {
                 return num;
             }
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, anb, other.anb);
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, codeActionLiteralSupport, other.codeActionLiteralSupport);
             if (num != 0)
             {
                 return num;

@@ -8,19 +8,19 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class CompletionClientCapabilities : IComparable<CompletionClientCapabilities>, IComparable, IStructuralComparable
     {
-        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItem> als;
-        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItemKind> alt;
-        internal readonly FSharpOption<InsertTextMode> alu;
-        internal readonly FSharpOption<bool> alv;
-        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionList> alw;
+        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItem> completionItem;
+        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItemKind> completionItemKind;
+        internal readonly FSharpOption<InsertTextMode> insertTextMode;
+        internal readonly FSharpOption<bool> contextSupport;
+        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionList> completionList;
 
-        public CompletionClientCapabilities(FSharpOption<CompletionClientCapabilitiesCompletionItem> als, FSharpOption<CompletionClientCapabilitiesCompletionItemKind> alt, FSharpOption<InsertTextMode> alu, FSharpOption<bool> alv, FSharpOption<CompletionClientCapabilitiesCompletionList> alw)
+        public CompletionClientCapabilities(FSharpOption<CompletionClientCapabilitiesCompletionItem> completionItem, FSharpOption<CompletionClientCapabilitiesCompletionItemKind> completionItemKind, FSharpOption<InsertTextMode> insertTextMode, FSharpOption<bool> contextSupport, FSharpOption<CompletionClientCapabilitiesCompletionList> completionList)
         {
-            this.als = als;
-            this.alt = alt;
-            this.alu = alu;
-            this.alv = alv;
-            this.alw = alw;
+            this.completionItem = completionItem;
+            this.completionItemKind = completionItemKind;
+            this.insertTextMode = insertTextMode;
+            this.contextSupport = contextSupport;
+            this.completionList = completionList;
         }
 
         public int CompareTo(CompletionClientCapabilities obj)

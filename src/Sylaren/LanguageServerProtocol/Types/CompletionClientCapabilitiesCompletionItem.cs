@@ -8,29 +8,29 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class CompletionClientCapabilitiesCompletionItem : IComparable<CompletionClientCapabilitiesCompletionItem>, IComparable, IStructuralComparable, IStructuralEquatable
     {
-        internal readonly FSharpOption<bool> alc;
-        internal readonly FSharpOption<bool> ald;
-        internal readonly FSharpOption<MarkupKind[]> ale;
-        internal readonly FSharpOption<bool> alf;
-        internal readonly FSharpOption<bool> alg;
-        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItemTagSupport> alh;
-        internal readonly FSharpOption<bool> ali;
-        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItemResolveSupport> alj;
-        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItemInsertTextModeSupport> alk;
-        internal readonly FSharpOption<bool> all;
+        internal readonly FSharpOption<bool> snippetSupport;
+        internal readonly FSharpOption<bool> commitCharactersSupport;
+        internal readonly FSharpOption<MarkupKind[]> documentationFormat;
+        internal readonly FSharpOption<bool> deprecatedSupport;
+        internal readonly FSharpOption<bool> preselectSupport;
+        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItemTagSupport> tagSupport;
+        internal readonly FSharpOption<bool> insertReplaceSupport;
+        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItemResolveSupport> resolveSupport;
+        internal readonly FSharpOption<CompletionClientCapabilitiesCompletionItemInsertTextModeSupport> insertTextModeSupport;
+        internal readonly FSharpOption<bool> labelDetailsSupport;
 
-        public CompletionClientCapabilitiesCompletionItem(FSharpOption<bool> alc, FSharpOption<bool> ald, FSharpOption<MarkupKind[]> ale, FSharpOption<bool> alf, FSharpOption<bool> alg, FSharpOption<CompletionClientCapabilitiesCompletionItemTagSupport> alh, FSharpOption<bool> ali, FSharpOption<CompletionClientCapabilitiesCompletionItemResolveSupport> alj, FSharpOption<CompletionClientCapabilitiesCompletionItemInsertTextModeSupport> alk, FSharpOption<bool> all)
+        public CompletionClientCapabilitiesCompletionItem(FSharpOption<bool> snippetSupport, FSharpOption<bool> commitCharactersSupport, FSharpOption<MarkupKind[]> documentationFormat, FSharpOption<bool> deprecatedSupport, FSharpOption<bool> preselectSupport, FSharpOption<CompletionClientCapabilitiesCompletionItemTagSupport> tagSupport, FSharpOption<bool> insertReplaceSupport, FSharpOption<CompletionClientCapabilitiesCompletionItemResolveSupport> resolveSupport, FSharpOption<CompletionClientCapabilitiesCompletionItemInsertTextModeSupport> insertTextModeSupport, FSharpOption<bool> labelDetailsSupport)
         {
-            this.alc = alc;
-            this.ald = ald;
-            this.ale = ale;
-            this.alf = alf;
-            this.alg = alg;
-            this.alh = alh;
-            this.ali = ali;
-            this.alj = alj;
-            this.alk = alk;
-            this.all = all;
+            this.snippetSupport = snippetSupport;
+            this.commitCharactersSupport = commitCharactersSupport;
+            this.documentationFormat = documentationFormat;
+            this.deprecatedSupport = deprecatedSupport;
+            this.preselectSupport = preselectSupport;
+            this.tagSupport = tagSupport;
+            this.insertReplaceSupport = insertReplaceSupport;
+            this.resolveSupport = resolveSupport;
+            this.insertTextModeSupport = insertTextModeSupport;
+            this.labelDetailsSupport = labelDetailsSupport;
         }
 
         public int CompareTo(CompletionClientCapabilitiesCompletionItem obj)
@@ -39,7 +39,7 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return 1;
             }
-            int n = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, alc, obj.alc);
+            int n = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, snippetSupport, obj.snippetSupport);
             if (n < 0)
             {
                 return n;
@@ -59,7 +59,7 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return 1;
             }
-            int n = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, alc, other.alc);
+            int n = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, snippetSupport, other.snippetSupport);
             if (n < 0)
             {
                 return n;
@@ -84,11 +84,11 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return false;
             }
-            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, alc, other.alc))
+            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, snippetSupport, other.snippetSupport))
             {
                 return false;
             }
-            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, ald, other.ald))
+            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, commitCharactersSupport, other.commitCharactersSupport))
             {
                 return false;
             }

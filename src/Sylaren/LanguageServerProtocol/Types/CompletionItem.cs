@@ -8,47 +8,47 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class CompletionItem : IEquatable<CompletionItem>
     {
-        internal readonly string nl;
-        internal readonly FSharpOption<CompletionItemLabelDetails> nm;
-        internal readonly FSharpOption<CompletionItemKind> nn;
-        internal readonly FSharpOption<CompletionItemTag[]> no;
-        internal readonly FSharpOption<string> np;
-        internal readonly FSharpOption<U2<string, MarkupContent>> nq;
-        internal readonly FSharpOption<bool> nr;
-        internal readonly FSharpOption<bool> ns;
-        internal readonly FSharpOption<string> nt;
-        internal readonly FSharpOption<string> nu;
-        internal readonly FSharpOption<string> nv;
-        internal readonly FSharpOption<InsertTextFormat> nw;
-        internal readonly FSharpOption<InsertTextMode> nx;
-        internal readonly FSharpOption<U2<TextEdit, InsertReplaceEdit>> ny;
-        internal readonly FSharpOption<string> nz;
-        internal readonly FSharpOption<TextEdit[]> oa;
-        internal readonly FSharpOption<string[]> ob;
-        internal readonly FSharpOption<Command> oc;
-        internal readonly FSharpOption<LSPAny> od;
+        internal readonly string label;
+        internal readonly FSharpOption<CompletionItemLabelDetails> labelDetails;
+        internal readonly FSharpOption<CompletionItemKind> kind;
+        internal readonly FSharpOption<CompletionItemTag[]> tags;
+        internal readonly FSharpOption<string> detail;
+        internal readonly FSharpOption<U2<string, MarkupContent>> documentation;
+        internal readonly FSharpOption<bool> deprecated;
+        internal readonly FSharpOption<bool> preselect;
+        internal readonly FSharpOption<string> sortText;
+        internal readonly FSharpOption<string> filterText;
+        internal readonly FSharpOption<string> insertText;
+        internal readonly FSharpOption<InsertTextFormat> insertTextFormat;
+        internal readonly FSharpOption<InsertTextMode> insertTextMode;
+        internal readonly FSharpOption<U2<TextEdit, InsertReplaceEdit>> textEdit;
+        internal readonly FSharpOption<string> textEditText;
+        internal readonly FSharpOption<TextEdit[]> additionalTextEdits;
+        internal readonly FSharpOption<string[]> commitCharacters;
+        internal readonly FSharpOption<Command> command;
+        internal readonly FSharpOption<LSPAny> data;
 
-        public CompletionItem(string nl, FSharpOption<CompletionItemLabelDetails> nm, FSharpOption<CompletionItemKind> nn, FSharpOption<CompletionItemTag[]> no, FSharpOption<string> np, FSharpOption<U2<string, MarkupContent>> nq, FSharpOption<bool> nr, FSharpOption<bool> ns, FSharpOption<string> nt, FSharpOption<string> nu, FSharpOption<string> nv, FSharpOption<InsertTextFormat> nw, FSharpOption<InsertTextMode> nx, FSharpOption<U2<TextEdit, InsertReplaceEdit>> ny, FSharpOption<string> nz, FSharpOption<TextEdit[]> oa, FSharpOption<string[]> ob, FSharpOption<Command> oc, FSharpOption<LSPAny> od)
+        public CompletionItem(string label, FSharpOption<CompletionItemLabelDetails> labelDetails, FSharpOption<CompletionItemKind> kind, FSharpOption<CompletionItemTag[]> tags, FSharpOption<string> detail, FSharpOption<U2<string, MarkupContent>> documentation, FSharpOption<bool> deprecated, FSharpOption<bool> preselect, FSharpOption<string> sortText, FSharpOption<string> filterText, FSharpOption<string> insertText, FSharpOption<InsertTextFormat> insertTextFormat, FSharpOption<InsertTextMode> insertTextMode, FSharpOption<U2<TextEdit, InsertReplaceEdit>> textEdit, FSharpOption<string> textEditText, FSharpOption<TextEdit[]> additionalTextEdits, FSharpOption<string[]> commitCharacters, FSharpOption<Command> command, FSharpOption<LSPAny> data)
         {
-            this.nl = nl;
-            this.nm = nm;
-            this.nn = nn;
-            this.no = no;
-            this.np = np;
-            this.nq = nq;
-            this.nr = nr;
-            this.ns = ns;
-            this.nt = nt;
-            this.nu = nu;
-            this.nv = nv;
-            this.nw = nw;
-            this.nx = nx;
-            this.ny = ny;
-            this.nz = nz;
-            this.oa = oa;
-            this.ob = ob;
-            this.oc = oc;
-            this.od = od;
+            this.label = label;
+            this.labelDetails = labelDetails;
+            this.kind = kind;
+            this.tags = tags;
+            this.detail = detail;
+            this.documentation = documentation;
+            this.deprecated = deprecated;
+            this.preselect = preselect;
+            this.sortText = sortText;
+            this.filterText = filterText;
+            this.insertText = insertText;
+            this.insertTextFormat = insertTextFormat;
+            this.insertTextMode = insertTextMode;
+            this.textEdit = textEdit;
+            this.textEditText = textEditText;
+            this.additionalTextEdits = additionalTextEdits;
+            this.commitCharacters = commitCharacters;
+            this.command = command;
+            this.data = data;
         }
 
         public bool Equals(CompletionItem obj)
@@ -69,25 +69,25 @@ namespace Sylaren.LanguageServerProtocol.Types
         {
             IEqualityComparer comp = LanguagePrimitives.GenericEqualityComparer;
             int num = 0;
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, od) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, oc) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, ob) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, oa) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nz) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, ny) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nx) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nw) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nv) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nu) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nt) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, ns) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nr) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nq) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, np) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, no) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nn) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, nm) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + ((nl == null ? 0 : nl.GetHashCode()) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, data) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, command) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, commitCharacters) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, additionalTextEdits) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, textEditText) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, textEdit) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, insertTextMode) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, insertTextFormat) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, insertText) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, filterText) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, sortText) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, preselect) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, deprecated) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, documentation) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, detail) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, tags) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, kind) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, labelDetails) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + ((label == null ? 0 : label.GetHashCode()) + ((num << 6) + (num >> 2)));
             return num;
         }
     }

@@ -7,17 +7,17 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class DocumentOnTypeFormattingParams : IComparable<DocumentOnTypeFormattingParams>, IComparable
     {
-        internal readonly TextDocumentIdentifier tq;
-        internal readonly Position tr;
-        internal readonly string ts;
-        internal readonly FormattingOptions tt;
+        internal readonly TextDocumentIdentifier textDocument;
+        internal readonly Position position;
+        internal readonly string ch;
+        internal readonly FormattingOptions options;
 
-        public DocumentOnTypeFormattingParams(TextDocumentIdentifier tq, Position tr, string ts, FormattingOptions tt)
+        public DocumentOnTypeFormattingParams(TextDocumentIdentifier textDocument, Position position, string ch, FormattingOptions options)
         {
-            this.tq = tq;
-            this.tr = tr;
-            this.ts = ts;
-            this.tt = tt;
+            this.textDocument = textDocument;
+            this.position = position;
+            this.ch = ch;
+            this.options = options;
         }
 
         public int CompareTo(DocumentOnTypeFormattingParams obj)

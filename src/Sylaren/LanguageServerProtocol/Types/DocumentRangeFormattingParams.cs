@@ -8,17 +8,17 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class DocumentRangeFormattingParams : IComparable<DocumentRangeFormattingParams>, IComparable, IStructuralComparable
     {
-        internal readonly FSharpOption<U2<int, string>> tj;
-        internal readonly TextDocumentIdentifier tk;
-        internal readonly Range tl;
-        internal readonly FormattingOptions tm;
+        internal readonly FSharpOption<U2<int, string>> workDoneToken;
+        internal readonly TextDocumentIdentifier textDocument;
+        internal readonly Range range;
+        internal readonly FormattingOptions options;
 
-        public DocumentRangeFormattingParams(FSharpOption<U2<int, string>> tj, TextDocumentIdentifier tk, Range tl, FormattingOptions tm)
+        public DocumentRangeFormattingParams(FSharpOption<U2<int, string>> workDoneToken, TextDocumentIdentifier textDocument, Range range, FormattingOptions options)
         {
-            this.tj = tj;
-            this.tk = tk;
-            this.tl = tl;
-            this.tm = tm;
+            this.workDoneToken = workDoneToken;
+            this.textDocument = textDocument;
+            this.range = range;
+            this.options = options;
         }
 
         public int CompareTo(DocumentRangeFormattingParams obj)

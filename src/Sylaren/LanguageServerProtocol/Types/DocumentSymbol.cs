@@ -8,25 +8,25 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class DocumentSymbol : IComparable<DocumentSymbol>, IComparable, IStructuralComparable, IStructuralEquatable
     {
-        internal readonly string qt;
-        internal readonly FSharpOption<string> qu;
-        internal readonly SymbolKind qv;
-        internal readonly FSharpOption<SymbolTag[]> qw;
-        internal readonly FSharpOption<bool> qx;
-        internal readonly Range qy;
-        internal readonly Range qz;
-        internal readonly FSharpOption<DocumentSymbol[]> ra;
+        internal readonly string name;
+        internal readonly FSharpOption<string> detail;
+        internal readonly SymbolKind kind;
+        internal readonly FSharpOption<SymbolTag[]> tags;
+        internal readonly FSharpOption<bool> deprecated;
+        internal readonly Range range;
+        internal readonly Range selectionRange;
+        internal readonly FSharpOption<DocumentSymbol[]> children;
 
-        public DocumentSymbol(string qt, FSharpOption<string> qu, SymbolKind qv, FSharpOption<SymbolTag[]> qw, FSharpOption<bool> qx, Range qy, Range qz, FSharpOption<DocumentSymbol[]> ra)
+        public DocumentSymbol(string name, FSharpOption<string> detail, SymbolKind kind, FSharpOption<SymbolTag[]> tags, FSharpOption<bool> deprecated, Range range, Range selectionRange, FSharpOption<DocumentSymbol[]> children)
         {
-            this.qt = qt;
-            this.qu = qu;
-            this.qv = qv;
-            this.qw = qw;
-            this.qx = qx;
-            this.qy = qy;
-            this.qz = qz;
-            this.ra = ra;
+            this.name = name;
+            this.detail = detail;
+            this.kind = kind;
+            this.tags = tags;
+            this.deprecated = deprecated;
+            this.range = range;
+            this.selectionRange = selectionRange;
+            this.children = children;
         }
 
         public int CompareTo(DocumentSymbol obj)
@@ -35,17 +35,17 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return 1;
             }
-            int num = string.CompareOrdinal(qt, obj.qt);
+            int num = string.CompareOrdinal(name, obj.name);
             if (num != 0)
             {
                 return num;
             }
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, qu, obj.qu);
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, detail, obj.detail);
             if (num != 0)
             {
                 return num;
             }
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, qv, obj.qv);
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, kind, obj.kind);
             if (num != 0)
             {
                 return num;
@@ -65,17 +65,17 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return 1;
             }
-            int num = string.CompareOrdinal(qt, other.qt);
+            int num = string.CompareOrdinal(name, other.name);
             if (num != 0)
             {
                 return num;
             }
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, qu, other.qu);
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, detail, other.detail);
             if (num != 0)
             {
                 return num;
             }
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, qv, other.qv);
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, kind, other.kind);
             if (num != 0)
             {
                 return num;

@@ -8,19 +8,19 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class DocumentSymbolClientCapabilities : IComparable<DocumentSymbolClientCapabilities>, IComparable, IStructuralComparable
     {
-        internal readonly FSharpOption<bool> ams;
-        internal readonly FSharpOption<DocumentSymbolClientCapabilitiesSymbolKind> amt;
-        internal readonly FSharpOption<bool> amu;
-        internal readonly FSharpOption<DocumentSymbolClientCapabilitiesTagSupport> amv;
-        internal readonly FSharpOption<bool> amw;
+        internal readonly FSharpOption<bool> dynamicRegistration;
+        internal readonly FSharpOption<DocumentSymbolClientCapabilitiesSymbolKind> symbolKind;
+        internal readonly FSharpOption<bool> hierarchicalDocumentSymbolSupport;
+        internal readonly FSharpOption<DocumentSymbolClientCapabilitiesTagSupport> tagSupport;
+        internal readonly FSharpOption<bool> labelSupport;
 
-        public DocumentSymbolClientCapabilities(FSharpOption<bool> ams, FSharpOption<DocumentSymbolClientCapabilitiesSymbolKind> amt, FSharpOption<bool> amu, FSharpOption<DocumentSymbolClientCapabilitiesTagSupport> amv, FSharpOption<bool> amw)
+        public DocumentSymbolClientCapabilities(FSharpOption<bool> dynamicRegistration, FSharpOption<DocumentSymbolClientCapabilitiesSymbolKind> symbolKind, FSharpOption<bool> hierarchicalDocumentSymbolSupport, FSharpOption<DocumentSymbolClientCapabilitiesTagSupport> tagSupport, FSharpOption<bool> labelSupport)
         {
-            this.ams = ams;
-            this.amt = amt;
-            this.amu = amu;
-            this.amv = amv;
-            this.amw = amw;
+            this.dynamicRegistration = dynamicRegistration;
+            this.symbolKind = symbolKind;
+            this.hierarchicalDocumentSymbolSupport = hierarchicalDocumentSymbolSupport;
+            this.tagSupport = tagSupport;
+            this.labelSupport = labelSupport;
         }
 
         public int CompareTo(DocumentSymbolClientCapabilities obj)

@@ -8,23 +8,23 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class FileOperationClientCapabilities : IComparable<FileOperationClientCapabilities>, IComparable, IStructuralComparable
     {
-        internal readonly FSharpOption<bool> ako;
-        internal readonly FSharpOption<bool> akp;
-        internal readonly FSharpOption<bool> akq;
-        internal readonly FSharpOption<bool> akr;
-        internal readonly FSharpOption<bool> aks;
-        internal readonly FSharpOption<bool> akt;
-        internal readonly FSharpOption<bool> aku;
+        internal readonly FSharpOption<bool> dynamicRegistration;
+        internal readonly FSharpOption<bool> didCreate;
+        internal readonly FSharpOption<bool> willCreate;
+        internal readonly FSharpOption<bool> didRename;
+        internal readonly FSharpOption<bool> willRename;
+        internal readonly FSharpOption<bool> didDelete;
+        internal readonly FSharpOption<bool> willDelete;
 
-        public FileOperationClientCapabilities(FSharpOption<bool> ako, FSharpOption<bool> akp, FSharpOption<bool> akq, FSharpOption<bool> akr, FSharpOption<bool> aks, FSharpOption<bool> akt, FSharpOption<bool> aku)
+        public FileOperationClientCapabilities(FSharpOption<bool> dynamicRegistration, FSharpOption<bool> didCreate, FSharpOption<bool> willCreate, FSharpOption<bool> didRename, FSharpOption<bool> willRename, FSharpOption<bool> didDelete, FSharpOption<bool> willDelete)
         {
-            this.ako = ako;
-            this.akp = akp;
-            this.akq = akq;
-            this.akr = akr;
-            this.aks = aks;
-            this.akt = akt;
-            this.aku = aku;
+            this.dynamicRegistration = dynamicRegistration;
+            this.didCreate = didCreate;
+            this.willCreate = willCreate;
+            this.didRename = didRename;
+            this.willRename = willRename;
+            this.didDelete = didDelete;
+            this.willDelete = willDelete;
         }
 
         public int CompareTo(FileOperationClientCapabilities obj)
@@ -33,12 +33,12 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return 1;
             }
-            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, ako, obj.ako);
+            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, dynamicRegistration, obj.dynamicRegistration);
             if (num != 0)
             {
                 return num;
             }
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, akp, obj.akp);
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, didCreate, obj.didCreate);
             if (num != 0)
             {
                 return num;
@@ -58,12 +58,12 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return 1;
             }
-            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, ako, other.ako);
+            int num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, dynamicRegistration, other.dynamicRegistration);
             if (num != 0)
             {
                 return num;
             }
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, akp, other.akp);
+            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, didCreate, other.didCreate);
             if (num != 0)
             {
                 return num;

@@ -8,19 +8,19 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class FoldingRangeClientCapabilities : IComparable<FoldingRangeClientCapabilities>, IComparable, IStructuralComparable
     {
-        internal readonly FSharpOption<bool> anv;
-        internal readonly FSharpOption<uint> anw;
-        internal readonly FSharpOption<bool> anx;
-        internal readonly FSharpOption<FoldingRangeClientCapabilitiesFoldingRangeKind> any;
-        internal readonly FSharpOption<FoldingRangeClientCapabilitiesFoldingRange> anz;
+        internal readonly FSharpOption<bool> dynamicRegistration;
+        internal readonly FSharpOption<uint> rangeLimit;
+        internal readonly FSharpOption<bool> lineFoldingOnly;
+        internal readonly FSharpOption<FoldingRangeClientCapabilitiesFoldingRangeKind> foldingRangeKind;
+        internal readonly FSharpOption<FoldingRangeClientCapabilitiesFoldingRange> foldingRange;
 
-        public FoldingRangeClientCapabilities(FSharpOption<bool> anv, FSharpOption<uint> anw, FSharpOption<bool> anx, FSharpOption<FoldingRangeClientCapabilitiesFoldingRangeKind> any, FSharpOption<FoldingRangeClientCapabilitiesFoldingRange> anz)
+        public FoldingRangeClientCapabilities(FSharpOption<bool> dynamicRegistration, FSharpOption<uint> rangeLimit, FSharpOption<bool> lineFoldingOnly, FSharpOption<FoldingRangeClientCapabilitiesFoldingRangeKind> foldingRangeKind, FSharpOption<FoldingRangeClientCapabilitiesFoldingRange> foldingRange)
         {
-            this.anv = anv;
-            this.anw = anw;
-            this.anx = anx;
-            this.any = any;
-            this.anz = anz;
+            this.dynamicRegistration = dynamicRegistration;
+            this.rangeLimit = rangeLimit;
+            this.lineFoldingOnly = lineFoldingOnly;
+            this.foldingRangeKind = foldingRangeKind;
+            this.foldingRange = foldingRange;
         }
 
         public int CompareTo(FoldingRangeClientCapabilities obj)

@@ -8,29 +8,29 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class InitializeParams : IEquatable<InitializeParams>
     {
-        internal readonly FSharpOption<U2<int, string>> lo;
-        internal readonly FSharpOption<int> lp;
-        internal readonly FSharpOption<_InitializeParamsClientInfo> lq;
-        internal readonly FSharpOption<string> lr;
-        internal readonly FSharpOption<string> ls;
-        internal readonly FSharpOption<string> lt;
-        internal readonly ClientCapabilities lu;
-        internal readonly FSharpOption<LSPAny> lv;
-        internal readonly FSharpOption<TraceValues> lw;
-        internal readonly FSharpOption<WorkspaceFolder[]> lx;
+        internal readonly FSharpOption<U2<int, string>> workDoneToken;
+        internal readonly FSharpOption<int> processId;
+        internal readonly FSharpOption<_InitializeParamsClientInfo> clientInfo;
+        internal readonly FSharpOption<string> locale;
+        internal readonly FSharpOption<string> rootPath;
+        internal readonly FSharpOption<string> rootUri;
+        internal readonly ClientCapabilities capabilities;
+        internal readonly FSharpOption<LSPAny> initializationOptions;
+        internal readonly FSharpOption<TraceValues> trace;
+        internal readonly FSharpOption<WorkspaceFolder[]> workspaceFolders;
 
-        public InitializeParams(FSharpOption<U2<int, string>> lo, FSharpOption<int> lp, FSharpOption<_InitializeParamsClientInfo> lq, FSharpOption<string> lr, FSharpOption<string> ls, FSharpOption<string> lt, ClientCapabilities lu, FSharpOption<LSPAny> lv, FSharpOption<TraceValues> lw, FSharpOption<WorkspaceFolder[]> lx)
+        public InitializeParams(FSharpOption<U2<int, string>> workDoneToken, FSharpOption<int> processId, FSharpOption<_InitializeParamsClientInfo> clientInfo, FSharpOption<string> locale, FSharpOption<string> rootPath, FSharpOption<string> rootUri, ClientCapabilities capabilities, FSharpOption<LSPAny> initializationOptions, FSharpOption<TraceValues> trace, FSharpOption<WorkspaceFolder[]> workspaceFolders)
         {
-            this.lo = lo;
-            this.lp = lp;
-            this.lq = lq;
-            this.lr = lr;
-            this.ls = ls;
-            this.lt = lt;
-            this.lu = lu;
-            this.lv = lv;
-            this.lw = lw;
-            this.lx = lx;
+            this.workDoneToken = workDoneToken;
+            this.processId = processId;
+            this.clientInfo = clientInfo;
+            this.locale = locale;
+            this.rootPath = rootPath;
+            this.rootUri = rootUri;
+            this.capabilities = capabilities;
+            this.initializationOptions = initializationOptions;
+            this.trace = trace;
+            this.workspaceFolders = workspaceFolders;
         }
 
         public bool Equals(InitializeParams obj)
@@ -51,16 +51,16 @@ namespace Sylaren.LanguageServerProtocol.Types
         {
             IEqualityComparer comp = LanguagePrimitives.GenericEqualityComparer;
             int num = 0;
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, lx) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, lw) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, lv) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (lu.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, lt) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, ls) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, lr) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, lq) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, lp) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, lo) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, workspaceFolders) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, trace) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, initializationOptions) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (capabilities.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, rootUri) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, rootPath) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, locale) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, clientInfo) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, processId) + ((num << 6) + (num >> 2)));
+            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, workDoneToken) + ((num << 6) + (num >> 2)));
             return num;
         }
     }

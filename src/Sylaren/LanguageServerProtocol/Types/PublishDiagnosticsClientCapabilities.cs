@@ -8,19 +8,19 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class PublishDiagnosticsClientCapabilities : IComparable<PublishDiagnosticsClientCapabilities>, IComparable, IStructuralComparable
     {
-        internal readonly FSharpOption<bool> aoc;
-        internal readonly FSharpOption<PublishDiagnosticsClientCapabilitiesTagSupport> aod;
-        internal readonly FSharpOption<bool> aoe;
-        internal readonly FSharpOption<bool> aof;
-        internal readonly FSharpOption<bool> aog;
+        internal readonly FSharpOption<bool> relatedInformation;
+        internal readonly FSharpOption<PublishDiagnosticsClientCapabilitiesTagSupport> tagSupport;
+        internal readonly FSharpOption<bool> versionSupport;
+        internal readonly FSharpOption<bool> codeDescriptionSupport;
+        internal readonly FSharpOption<bool> dataSupport;
 
-        public PublishDiagnosticsClientCapabilities(FSharpOption<bool> aoc, FSharpOption<PublishDiagnosticsClientCapabilitiesTagSupport> aod, FSharpOption<bool> aoe, FSharpOption<bool> aof, FSharpOption<bool> aog)
+        public PublishDiagnosticsClientCapabilities(FSharpOption<bool> relatedInformation, FSharpOption<PublishDiagnosticsClientCapabilitiesTagSupport> tagSupport, FSharpOption<bool> versionSupport, FSharpOption<bool> codeDescriptionSupport, FSharpOption<bool> dataSupport)
         {
-            this.aoc = aoc;
-            this.aod = aod;
-            this.aoe = aoe;
-            this.aof = aof;
-            this.aog = aog;
+            this.relatedInformation = relatedInformation;
+            this.tagSupport = tagSupport;
+            this.versionSupport = versionSupport;
+            this.codeDescriptionSupport = codeDescriptionSupport;
+            this.dataSupport = dataSupport;
         }
 
         public int CompareTo(PublishDiagnosticsClientCapabilities obj)

@@ -8,19 +8,19 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class RenameFile : IComparable<RenameFile>, IComparable, IStructuralComparable
     {
-        internal readonly string xb;
-        internal readonly FSharpOption<string> xc;
-        internal readonly string xd;
-        internal readonly string xe;
-        internal readonly FSharpOption<RenameFileOptions> xf;
+        internal readonly string kind;
+        internal readonly FSharpOption<string> annotationId;
+        internal readonly string oldUri;
+        internal readonly string newUri;
+        internal readonly FSharpOption<RenameFileOptions> options;
 
-        public RenameFile(string xb, FSharpOption<string> xc, string xd, string xe, FSharpOption<RenameFileOptions> xf)
+        public RenameFile(string kind, FSharpOption<string> annotationId, string oldUri, string newUri, FSharpOption<RenameFileOptions> options)
         {
-            this.xb = xb;
-            this.xc = xc;
-            this.xd = xd;
-            this.xe = xe;
-            this.xf = xf;
+            this.kind = kind;
+            this.annotationId = annotationId;
+            this.oldUri = oldUri;
+            this.newUri = newUri;
+            this.options = options;
         }
 
         public int CompareTo(RenameFile obj)

@@ -8,19 +8,19 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class WorkDoneProgressBegin : IComparable<WorkDoneProgressBegin>, IComparable, IStructuralComparable
     {
-        internal readonly string us;
-        internal readonly string ut;
-        internal readonly FSharpOption<bool> uu;
-        internal readonly FSharpOption<string> uv;
-        internal readonly FSharpOption<uint> uw;
+        internal readonly string kind;
+        internal readonly string title;
+        internal readonly FSharpOption<bool> cancellable;
+        internal readonly FSharpOption<string> message;
+        internal readonly FSharpOption<uint> percentage;
 
-        public WorkDoneProgressBegin(string us, string ut, FSharpOption<bool> uu, FSharpOption<string> uv, FSharpOption<uint> uw)
+        public WorkDoneProgressBegin(string kind, string title, FSharpOption<bool> cancellable, FSharpOption<string> message, FSharpOption<uint> percentage)
         {
-            this.us = us;
-            this.ut = ut;
-            this.uu = uu;
-            this.uv = uv;
-            this.uw = uw;
+            this.kind = kind;
+            this.title = title;
+            this.cancellable = cancellable;
+            this.message = message;
+            this.percentage = percentage;
         }
 
         public int CompareTo(WorkDoneProgressBegin obj)

@@ -8,19 +8,19 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class WorkspaceEditClientCapabilities : IStructuralComparable
     {
-        internal readonly FSharpOption<bool> ajw;
-        internal readonly FSharpOption<ResourceOperationKind[]> ajx;
-        internal readonly FSharpOption<FailureHandlingKind> ajy;
-        internal readonly FSharpOption<bool> ajz;
-        internal readonly FSharpOption<WorkspaceEditClientCapabilitiesChangeAnnotationSupport> aka;
+        internal readonly FSharpOption<bool> documentChanges;
+        internal readonly FSharpOption<ResourceOperationKind[]> resourceOperations;
+        internal readonly FSharpOption<FailureHandlingKind> failureHandling;
+        internal readonly FSharpOption<bool> normalizesLineEndings;
+        internal readonly FSharpOption<WorkspaceEditClientCapabilitiesChangeAnnotationSupport> changeAnnotationSupport;
 
-        public WorkspaceEditClientCapabilities(FSharpOption<bool> ajw, FSharpOption<ResourceOperationKind[]> ajx, FSharpOption<FailureHandlingKind> ajy, FSharpOption<bool> ajz, FSharpOption<WorkspaceEditClientCapabilitiesChangeAnnotationSupport> aka)
+        public WorkspaceEditClientCapabilities(FSharpOption<bool> documentChanges, FSharpOption<ResourceOperationKind[]> resourceOperations, FSharpOption<FailureHandlingKind> failureHandling, FSharpOption<bool> normalizesLineEndings, FSharpOption<WorkspaceEditClientCapabilitiesChangeAnnotationSupport> changeAnnotationSupport)
         {
-            this.ajw = ajw;
-            this.ajx = ajx;
-            this.ajy = ajy;
-            this.ajz = ajz;
-            this.aka = aka;
+            this.documentChanges = documentChanges;
+            this.resourceOperations = resourceOperations;
+            this.failureHandling = failureHandling;
+            this.normalizesLineEndings = normalizesLineEndings;
+            this.changeAnnotationSupport = changeAnnotationSupport;
         }
 
         public int CompareTo(object obj, IComparer comp)

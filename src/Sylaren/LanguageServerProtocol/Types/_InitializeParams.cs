@@ -8,27 +8,27 @@ namespace Sylaren.LanguageServerProtocol.Types
     [Serializable]
     public sealed class _InitializeParams : IEquatable<_InitializeParams>, IStructuralEquatable
     {
-        internal readonly FSharpOption<U2<int, string>> aaf;
-        internal readonly FSharpOption<int> aag;
-        internal readonly FSharpOption<_InitializeParamsClientInfo> aah;
-        internal readonly FSharpOption<string> aai;
-        internal readonly FSharpOption<string> aaj;
-        internal readonly FSharpOption<string> aak;
-        internal readonly ClientCapabilities aal;
-        internal readonly FSharpOption<LSPAny> aam;
-        internal readonly FSharpOption<TraceValues> aan;
+        internal readonly FSharpOption<U2<int, string>> workDoneToken;
+        internal readonly FSharpOption<int> processId;
+        internal readonly FSharpOption<_InitializeParamsClientInfo> clientInfo;
+        internal readonly FSharpOption<string> locale;
+        internal readonly FSharpOption<string> rootPath;
+        internal readonly FSharpOption<string> rootUri;
+        internal readonly ClientCapabilities capabilities;
+        internal readonly FSharpOption<LSPAny> initializationOptions;
+        internal readonly FSharpOption<TraceValues> trace;
 
-        public _InitializeParams(FSharpOption<U2<int, string>> aaf, FSharpOption<int> aag, FSharpOption<_InitializeParamsClientInfo> aah, FSharpOption<string> aai, FSharpOption<string> aaj, FSharpOption<string> aak, ClientCapabilities aal, FSharpOption<LSPAny> aam, FSharpOption<TraceValues> aan)
+        public _InitializeParams(FSharpOption<U2<int, string>> workDoneToken, FSharpOption<int> processId, FSharpOption<_InitializeParamsClientInfo> clientInfo, FSharpOption<string> locale, FSharpOption<string> rootPath, FSharpOption<string> rootUri, ClientCapabilities capabilities, FSharpOption<LSPAny> initializationOptions, FSharpOption<TraceValues> trace)
         {
-            this.aaf = aaf;
-            this.aag = aag;
-            this.aah = aah;
-            this.aai = aai;
-            this.aaj = aaj;
-            this.aak = aak;
-            this.aal = aal;
-            this.aam = aam;
-            this.aan = aan;
+            this.workDoneToken = workDoneToken;
+            this.processId = processId;
+            this.clientInfo = clientInfo;
+            this.locale = locale;
+            this.rootPath = rootPath;
+            this.rootUri = rootUri;
+            this.capabilities = capabilities;
+            this.initializationOptions = initializationOptions;
+            this.trace = trace;
         }
 
         public int GetHashCode(IEqualityComparer comp)
@@ -48,7 +48,7 @@ namespace Sylaren.LanguageServerProtocol.Types
             {
                 return false;
             }
-            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, aaf, other.aaf))
+            if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, workDoneToken, other.workDoneToken))
             {
                 return false;
             }
