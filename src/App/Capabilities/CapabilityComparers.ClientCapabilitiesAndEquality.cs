@@ -11,8 +11,7 @@ namespace App.Capabilities
         internal static int CompareDocumentSymbolCapabilitiesWith(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilities objTemp, Microsoft.FSharp.Core.Unit unitVar)
         {
             // An F# option compares None before any Some value, so an unset field sorts first.
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dynamicRegistration, objTemp.dynamicRegistration);
-            int num1 = num0;
+            int num1 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dynamicRegistration, objTemp.dynamicRegistration);
             if (num1 < 0)
             {
                 return num1;
@@ -25,8 +24,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilitiesSymbolKind>>(comp, @this.symbolKind, objTemp.symbolKind);
-                    int num3 = num2;
+                    int num3 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilitiesSymbolKind>>(comp, @this.symbolKind, objTemp.symbolKind);
                     if (num3 < 0)
                     {
                         return num3;
@@ -39,8 +37,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.hierarchicalDocumentSymbolSupport, objTemp.hierarchicalDocumentSymbolSupport);
-                            int num5 = num4;
+                            int num5 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.hierarchicalDocumentSymbolSupport, objTemp.hierarchicalDocumentSymbolSupport);
                             if (num5 < 0)
                             {
                                 return num5;
@@ -53,8 +50,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilitiesTagSupport>>(comp, @this.tagSupport, objTemp.tagSupport);
-                                    int num7 = num6;
+                                    int num7 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.DocumentSymbolClientCapabilitiesTagSupport>>(comp, @this.tagSupport, objTemp.tagSupport);
                                     if (num7 < 0)
                                     {
                                         return num7;
@@ -67,8 +63,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.labelSupport, objTemp.labelSupport);
-                                            int num9 = num8;
+                                            int num9 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.labelSupport, objTemp.labelSupport);
                                             if (num9 < 0)
                                             {
                                                 return num9;
@@ -104,8 +99,7 @@ namespace App.Capabilities
         {
             // Fields are compared in the order isPreferredSupport, disabledSupport, dataSupport, resolveSupport, honorsChangeAnnotations. Only the first difference
             // decides the result.
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.isPreferredSupport, obj.isPreferredSupport);
-            int num1 = num0;
+            int num1 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.isPreferredSupport, obj.isPreferredSupport);
             if (num1 < 0)
             {
                 return num1;
@@ -118,8 +112,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.disabledSupport, obj.disabledSupport);
-                    int num3 = num2;
+                    int num3 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.disabledSupport, obj.disabledSupport);
                     if (num3 < 0)
                     {
                         return num3;
@@ -132,8 +125,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.dataSupport, obj.dataSupport);
-                            int num5 = num4;
+                            int num5 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.dataSupport, obj.dataSupport);
                             if (num5 < 0)
                             {
                                 return num5;
@@ -148,8 +140,7 @@ namespace App.Capabilities
                                 {
                                     // The nested resolve-support record is compared through its
                                     // own structural comparison under the same comparer.
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.resolveSupport, obj.resolveSupport);
-                                    int num7 = num6;
+                                    int num7 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.resolveSupport, obj.resolveSupport);
                                     if (num7 < 0)
                                     {
                                         return num7;
@@ -162,8 +153,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.honorsChangeAnnotations, obj.honorsChangeAnnotations);
-                                            int num9 = num8;
+                                            int num9 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.honorsChangeAnnotations, obj.honorsChangeAnnotations);
                                             if (num9 < 0)
                                             {
                                                 return num9;
@@ -196,8 +186,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int CompareCodeActionCapabilitiesWith(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilities objTemp, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.isPreferredSupport, objTemp.isPreferredSupport);
-            int num1 = num0;
+            int num1 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.isPreferredSupport, objTemp.isPreferredSupport);
             if (num1 < 0)
             {
                 return num1;
@@ -210,8 +199,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.disabledSupport, objTemp.disabledSupport);
-                    int num3 = num2;
+                    int num3 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.disabledSupport, objTemp.disabledSupport);
                     if (num3 < 0)
                     {
                         return num3;
@@ -224,8 +212,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dataSupport, objTemp.dataSupport);
-                            int num5 = num4;
+                            int num5 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dataSupport, objTemp.dataSupport);
                             if (num5 < 0)
                             {
                                 return num5;
@@ -238,8 +225,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(comp, @this.resolveSupport, objTemp.resolveSupport);
-                                    int num7 = num6;
+                                    int num7 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.CodeActionClientCapabilitiesResolveSupport>>(comp, @this.resolveSupport, objTemp.resolveSupport);
                                     if (num7 < 0)
                                     {
                                         return num7;
@@ -252,8 +238,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.honorsChangeAnnotations, objTemp.honorsChangeAnnotations);
-                                            int num9 = num8;
+                                            int num9 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.honorsChangeAnnotations, objTemp.honorsChangeAnnotations);
                                             if (num9 < 0)
                                             {
                                                 return num9;
@@ -312,8 +297,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int CompareFoldingRangeCapabilities(Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilities obj, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.dynamicRegistration, obj.dynamicRegistration);
-            int num1 = num0;
+            int num1 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.dynamicRegistration, obj.dynamicRegistration);
             if (num1 < 0)
             {
                 return num1;
@@ -328,8 +312,7 @@ namespace App.Capabilities
                 {
                     // rangeLimit is an optional uint, so Some values compare numerically as unsigned.
                     // None sorts below every Some.
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.rangeLimit, obj.rangeLimit);
-                    int num3 = num2;
+                    int num3 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.rangeLimit, obj.rangeLimit);
                     if (num3 < 0)
                     {
                         return num3;
@@ -342,8 +325,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.lineFoldingOnly, obj.lineFoldingOnly);
-                            int num5 = num4;
+                            int num5 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.lineFoldingOnly, obj.lineFoldingOnly);
                             if (num5 < 0)
                             {
                                 return num5;
@@ -356,8 +338,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRangeKind>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.foldingRangeKind, obj.foldingRangeKind);
-                                    int num7 = num6;
+                                    int num7 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRangeKind>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.foldingRangeKind, obj.foldingRangeKind);
                                     if (num7 < 0)
                                     {
                                         return num7;
@@ -372,8 +353,7 @@ namespace App.Capabilities
                                         {
                                             // foldingRange is a nested record and is compared structurally,
                                             // field by field.
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRange>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.foldingRange, obj.foldingRange);
-                                            int num9 = num8;
+                                            int num9 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRange>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.foldingRange, obj.foldingRange);
                                             if (num9 < 0)
                                             {
                                                 return num9;
@@ -405,8 +385,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int CompareFoldingRangeCapabilitiesWith(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilities objTemp, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dynamicRegistration, objTemp.dynamicRegistration);
-            int num1 = num0;
+            int num1 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dynamicRegistration, objTemp.dynamicRegistration);
             if (num1 < 0)
             {
                 return num1;
@@ -419,8 +398,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(comp, @this.rangeLimit, objTemp.rangeLimit);
-                    int num3 = num2;
+                    int num3 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<uint>>(comp, @this.rangeLimit, objTemp.rangeLimit);
                     if (num3 < 0)
                     {
                         return num3;
@@ -433,8 +411,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.lineFoldingOnly, objTemp.lineFoldingOnly);
-                            int num5 = num4;
+                            int num5 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.lineFoldingOnly, objTemp.lineFoldingOnly);
                             if (num5 < 0)
                             {
                                 return num5;
@@ -447,8 +424,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRangeKind>>(comp, @this.foldingRangeKind, objTemp.foldingRangeKind);
-                                    int num7 = num6;
+                                    int num7 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRangeKind>>(comp, @this.foldingRangeKind, objTemp.foldingRangeKind);
                                     if (num7 < 0)
                                     {
                                         return num7;
@@ -461,8 +437,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRange>>(comp, @this.foldingRange, objTemp.foldingRange);
-                                            int num9 = num8;
+                                            int num9 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.FoldingRangeClientCapabilitiesFoldingRange>>(comp, @this.foldingRange, objTemp.foldingRange);
                                             if (num9 < 0)
                                             {
                                                 return num9;
@@ -494,8 +469,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int ComparePublishDiagnosticsCapabilities(Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilities obj, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.relatedInformation, obj.relatedInformation);
-            int num1 = num0;
+            int num1 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.relatedInformation, obj.relatedInformation);
             if (num1 < 0)
             {
                 return num1;
@@ -510,8 +484,7 @@ namespace App.Capabilities
                 {
                     // The tag-support record is compared structurally, so two distinct instances
                     // with equal contents give 0.
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilitiesTagSupport>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.tagSupport, obj.tagSupport);
-                    int num3 = num2;
+                    int num3 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilitiesTagSupport>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.tagSupport, obj.tagSupport);
                     if (num3 < 0)
                     {
                         return num3;
@@ -524,8 +497,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.versionSupport, obj.versionSupport);
-                            int num5 = num4;
+                            int num5 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.versionSupport, obj.versionSupport);
                             if (num5 < 0)
                             {
                                 return num5;
@@ -538,8 +510,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.codeDescriptionSupport, obj.codeDescriptionSupport);
-                                    int num7 = num6;
+                                    int num7 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.codeDescriptionSupport, obj.codeDescriptionSupport);
                                     if (num7 < 0)
                                     {
                                         return num7;
@@ -552,8 +523,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.dataSupport, obj.dataSupport);
-                                            int num9 = num8;
+                                            int num9 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer, @this.dataSupport, obj.dataSupport);
                                             if (num9 < 0)
                                             {
                                                 return num9;
@@ -585,8 +555,7 @@ namespace App.Capabilities
         /// </summary>
         internal static int ComparePublishDiagnosticsCapabilitiesWith(System.Collections.IComparer comp, Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilities @this, Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilities objTemp, Microsoft.FSharp.Core.Unit unitVar)
         {
-            int num0 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.relatedInformation, objTemp.relatedInformation);
-            int num1 = num0;
+            int num1 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.relatedInformation, objTemp.relatedInformation);
             if (num1 < 0)
             {
                 return num1;
@@ -599,8 +568,7 @@ namespace App.Capabilities
                 }
                 else
                 {
-                    int num2 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilitiesTagSupport>>(comp, @this.tagSupport, objTemp.tagSupport);
-                    int num3 = num2;
+                    int num3 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<Sylaren.LanguageServerProtocol.Types.PublishDiagnosticsClientCapabilitiesTagSupport>>(comp, @this.tagSupport, objTemp.tagSupport);
                     if (num3 < 0)
                     {
                         return num3;
@@ -613,8 +581,7 @@ namespace App.Capabilities
                         }
                         else
                         {
-                            int num4 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.versionSupport, objTemp.versionSupport);
-                            int num5 = num4;
+                            int num5 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.versionSupport, objTemp.versionSupport);
                             if (num5 < 0)
                             {
                                 return num5;
@@ -627,8 +594,7 @@ namespace App.Capabilities
                                 }
                                 else
                                 {
-                                    int num6 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.codeDescriptionSupport, objTemp.codeDescriptionSupport);
-                                    int num7 = num6;
+                                    int num7 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.codeDescriptionSupport, objTemp.codeDescriptionSupport);
                                     if (num7 < 0)
                                     {
                                         return num7;
@@ -641,8 +607,7 @@ namespace App.Capabilities
                                         }
                                         else
                                         {
-                                            int num8 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dataSupport, objTemp.dataSupport);
-                                            int num9 = num8;
+                                            int num9 = Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<bool>>(comp, @this.dataSupport, objTemp.dataSupport);
                                             if (num9 < 0)
                                             {
                                                 return num9;

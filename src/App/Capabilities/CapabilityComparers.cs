@@ -186,8 +186,7 @@ namespace App.Capabilities
             num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.detail) + ((num << 6) + (num >> 2))));
             // A null name adds 0 rather than throwing, so symbols without a name can still be
             // hashed.
-            int num2 = (-1640531527 + ((!((object) @this.name != null) ? 0 : ((object)@this.name).GetHashCode()) + ((num << 6) + (num >> 2))));
-            num = num2;
+            num = -1640531527 + ((@this.name == null ? 0 : @this.name.GetHashCode()) + ((num << 6) + (num >> 2)));
             return num;
         }
         /// <summary>
@@ -269,8 +268,7 @@ namespace App.Capabilities
             num = (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<Microsoft.FSharp.Core.FSharpOption<string>>(comp, @this.kind) + ((num << 6) + (num >> 2))));
             // title is hashed with string.GetHashCode. That hash can vary between processes, so this
             // value is suited only to in-memory lookups.
-            int num2 = (-1640531527 + ((!((object) @this.title != null) ? 0 : ((object)@this.title).GetHashCode()) + ((num << 6) + (num >> 2))));
-            num = num2;
+            num = -1640531527 + ((@this.title == null ? 0 : @this.title.GetHashCode()) + ((num << 6) + (num >> 2)));
             return num;
         }
         /// <summary>
