@@ -8,7 +8,7 @@ namespace Sylaren.LanguageServerProtocol.Types
 {
     [Serializable]
     [ErasedUnion]
-    [DebuggerDisplay("{__DebugDisplay(),documentation}")]
+    [DebuggerDisplay("{__DebugDisplay(),nq}")]
     public abstract class OneOfThree<T1, T2, T3> : IEquatable<OneOfThree<T1, T2, T3>>, IStructuralEquatable, IComparable<OneOfThree<T1, T2, T3>>, IComparable, IStructuralComparable
     {
         internal OneOfThree()
@@ -216,7 +216,7 @@ namespace Sylaren.LanguageServerProtocol.Types
 
         [Serializable]
         [DebuggerTypeProxy(typeof(OneOfThree<,,>.FirstCaseProxy))]
-        [DebuggerDisplay("{__DebugDisplay(),documentation}")]
+        [DebuggerDisplay("{__DebugDisplay(),nq}")]
         public class FirstCase : OneOfThree<T1, T2, T3>
         {
             internal readonly T1 item;
@@ -234,7 +234,7 @@ namespace Sylaren.LanguageServerProtocol.Types
 
         [Serializable]
         [DebuggerTypeProxy(typeof(OneOfThree<,,>.SecondCaseProxy))]
-        [DebuggerDisplay("{__DebugDisplay(),documentation}")]
+        [DebuggerDisplay("{__DebugDisplay(),nq}")]
         public class SecondCase : OneOfThree<T1, T2, T3>
         {
             internal readonly T2 item;
@@ -252,7 +252,7 @@ namespace Sylaren.LanguageServerProtocol.Types
 
         [Serializable]
         [DebuggerTypeProxy(typeof(OneOfThree<,,>.ThirdCaseProxy))]
-        [DebuggerDisplay("{__DebugDisplay(),documentation}")]
+        [DebuggerDisplay("{__DebugDisplay(),nq}")]
         public class ThirdCase : OneOfThree<T1, T2, T3>
         {
             internal readonly T3 item;
